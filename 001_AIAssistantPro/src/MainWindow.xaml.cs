@@ -662,7 +662,7 @@ namespace AI_Assistant_Pro
                     post_obj.input.session_id = Common.UtilParam.session_id;
                 }
 
-                var resp_json = httpWebRequestHelper.PostJson<ApiResponseDto>("https://dashscope.aliyuncs.com/api/v1/apps/YOUR_APP_ID/completion", post_obj, "Bearer YOUR_API_KEY");
+                var resp_json = httpWebRequestHelper.PostJson<ApiResponseDto>(System.Configuration.ConfigurationManager.AppSettings["CompletionUrl"], post_obj, "Bearer " + System.Configuration.ConfigurationManager.AppSettings["ApiKey"]);
                 var result = resp_json.Output.Text;
 
                 if (Common.UtilParam.first_active == 0)
