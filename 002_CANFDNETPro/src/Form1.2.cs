@@ -1,4 +1,3 @@
-using NCAN_NET;
 using System.Drawing;
 using System.IO.Ports;
 using System.Net.NetworkInformation;

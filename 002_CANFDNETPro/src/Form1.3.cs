@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Drawing.Drawing2D;
 using System.Dynamic;
-using Network_data_filter;
-using fast_send;
-using fast_can_send;
-using sw_update;
 using System.Drawing.Text;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
