@@ -9,9 +9,6 @@ namespace CANFD_NET_Pro
     /// </summary>
     public partial class Form1
     {
-        private void lb_btn_default_dev_Click(object sender, EventArgs e)
-        {
-        }
 
         private void lb_set_btn_MouseLeave(object sender, EventArgs e)
         {
@@ -29,26 +26,6 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void lb_btn_reset_dev_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_clear_dev_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_get_info_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void lb_c_search_btn_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_search_Click(object sender, EventArgs e)
-        {
-        }
-
         private void pictureBox_reflash_Click(object sender, EventArgs e)
         {
         }
@@ -57,15 +34,7 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void dgv_dev_info_SelectionChanged(object sender, EventArgs e)
-        {
-        }
-
         private void lb_can1_set_title_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_baud_can1_zhantie_Click(object sender, EventArgs e)
         {
         }
 
@@ -82,22 +51,6 @@ namespace CANFD_NET_Pro
         }
 
         private void cb_fliter_en_can1_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_timer_report_can1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_update_info_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_timer_report_can0_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_baud_can0_zhantie_Click(object sender, EventArgs e)
         {
         }
 
@@ -217,19 +170,11 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void lb_export_Click(object sender, EventArgs e)
-        {
-        }
-
         private void lb_export_MouseLeave(object sender, EventArgs e)
         {
         }
 
         private void lb_export_MouseHover(object sender, EventArgs e)
-        {
-        }
-
-        private void lb_import_Click(object sender, EventArgs e)
         {
         }
 
@@ -249,23 +194,7 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void btn_stop_scan_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void timer_scan_show_Tick(object sender, EventArgs e)
-        {
-        }
-
         private void p_txt_pwd_sc_isLook_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_pwd_sc_cannel_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_pwd_confirm_Click(object sender, EventArgs e)
         {
         }
 
@@ -285,23 +214,11 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void tabChangeCtr_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         private void tabChangeCtr_TabIndexChanged(object sender, EventArgs e)
         {
         }
 
-        private void tab_can_set_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         private void btn_can_timer_set_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cb_timer_check_Click(object sender, EventArgs e)
         {
         }
 
@@ -329,39 +246,11 @@ namespace CANFD_NET_Pro
         {
         }
 
-        private void pwd_update_pwd_TextChanged(object sender, EventArgs e)
-        {
-        }
-
         private void pwd_update_pwd_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
         private void btxt_username_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void btxt_can_dns1_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btxt_can_dns2_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btxt_can_msk_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btxt_can_ip_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btext_can_wg_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void fcom_can_auto_ip_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
@@ -374,10 +263,6 @@ namespace CANFD_NET_Pro
         }
 
         private void fcom_auto_ip_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void btxt_can_mac_TextChanged(object sender, EventArgs e)
         {
         }
 

@@ -205,5 +205,9 @@ namespace CANFD_NET_Pro.entity
         public String model_str;
         public String boot_str;
         public String ver_str;
+        /// <summary>
+        /// DevProtocol.FAMILY_TWO_CHANNEL / FAMILY_EIGHT_PORT
+        /// </summary>
+        public int family;
     }
 }

@@ -271,6 +271,7 @@ namespace CANFD_NET_Pro.entity.lang
             param_3_str = " Current adapter: ";
             param_4_str = "Scanning devices...";
             param_5_str = "Scanning IP: ";
+            param_6_str = "Search finished, devices found: ";
             param_107_str = "Switched to English";
             param_113_str = "Device unreachable, check the IP";
             param_114_str = "Upgrade failed, please retry!";

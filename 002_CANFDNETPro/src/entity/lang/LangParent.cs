@@ -269,6 +269,7 @@ namespace CANFD_NET_Pro.entity.lang
         public string param_3_str = "当前网卡：";
         public string param_4_str = "正在扫描设备...";
         public string param_5_str = "正在扫描IP：";
+        public string param_6_str = "搜索结束，发现设备数量：";
         public string param_107_str = "已切换为中文";
         public string param_113_str = "设备无法连接，请检查IP地址";
         public string param_114_str = "升级失败，请重试!";

@@ -1,0 +1,96 @@
+using System.Net;
+using System.Windows.Forms;
+using CANFD_NET_Pro.entity;
+using Xunit;
+
+namespace CANFD_NET_Pro.Tests
+{
+    public class SearchTests
+    {
+        private static DataGridView Grid(Form1 form)
+        {
+            return Ui.Get<DataGridView>(form, "dgv_dev_info");
+        }
+
+        [Fact]
+        public void Broadcast_search_lists_both_devices_once_and_a_row_selects_its_device()
+        {
+            Ui.Run(form =>
+            {
+                Devices.Search(form);
+                Devices.Search(form);
+                DataGridView grid = Grid(form);
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(new object[] { "CANFD_NET", "127.0.0.2", "02:00:7F:00:00:02", "V1.2" }, new[] { grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value, grid.Rows[0].Cells[3].Value });
+                Assert.Equal("127.0.0.3", grid.Rows[1].Cells[1].Value);
+                Assert.False(Ui.Get<Panel>(form, "p_scan_ing").Visible);
+                Assert.EndsWith("2", Ui.Get<Label>(form, "lb_status").Text);
+                Devices.Search(form, "127.0.0.3");
+                Assert.Equal(DevProtocol.FAMILY_EIGHT_PORT, UtilParam.rev_DEV_INFO.family);
+                Assert.Equal(new IPEndPoint(IPAddress.Parse("127.0.0.3"), UtilParam.target_port_broadcast), UtilParam.rev_DEV_INFO.rev_remoteEndPoint);
+                Assert.Equal("V1.0(20230125)", UtilParam.rev_DEV_INFO.boot_str);
+                Ui.Call(form, "btn_clear_dev_Click");
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Null(UtilParam.rev_DEV_INFO);
+            });
+        }
+
+        [Fact]
+        public void Address_list_search_finds_the_devices_and_stop_keeps_the_rows()
+        {
+            Ui.Run(form =>
+            {
+                Devices.StandIn.ToString();
+                Devices.BindLoopback(form);
+                Ui.Call(form, "lb_c_search_btn_Click");
+                Assert.Equal(1, UtilParam.search_type);
+                Assert.Equal(254, UtilParam.ip_search_list.Count);
+                Assert.True(Ui.Get<Panel>(form, "p_scan_ing").Visible);
+                Assert.True(Ui.WaitFor(() => Grid(form).Rows.Count == 2));
+                Ui.Call(form, "btn_stop_scan_Click");
+                Assert.Equal(0, UtilParam.is_search);
+                Assert.Equal(0, UtilParam.ip_search_list_index);
+                Assert.False(Ui.Get<Panel>(form, "p_scan_ing").Visible);
+                Ui.WaitFor(() => false, 300);
+                Assert.Equal(2, Grid(form).Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void No_adapter_bound_sends_nothing_and_asks_for_one()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Get<ComboBox>(form, "cmb_bind_net_card").SelectedIndex = 0;
+                Ui.Call(form, "btn_search_Click");
+                Assert.Equal(0, UtilParam.is_search);
+                Assert.False(Ui.Get<Panel>(form, "p_scan_ing").Visible);
+                Assert.Equal(UtilParam.langParent.defalut_str, Ui.Get<Label>(form, "lb_status").Text);
+            });
+        }
+
+        [Fact]
+        public void Search_frame_and_reply_agree_byte_for_byte()
+        {
+            byte[] frame = DevProtocol.BuildFrame(DevProtocol.READ, DevProtocol.CMD_SEARCH, new byte[0]);
+            Assert.Equal(new byte[] { 104, 58, 82, 1 }, new[] { frame[0], frame[1], frame[2], frame[3] });
+            Assert.Equal(23, frame.Length);
+            Assert.Equal(Util.SUM_Check(frame, 20), frame[20]);
+            Assert.Equal(new byte[] { 69, 46 }, new[] { frame[21], frame[22] });
+            DeviceStandIn standIn = new DeviceStandIn();
+            byte[] reply = standIn.Answer(standIn.devices[0], frame, true);
+            IPEndPoint from = new IPEndPoint(IPAddress.Parse("127.0.0.2"), 6008);
+            Rev_DEV_INFO info = DevProtocol.ParseSearchReply(reply, from);
+            Assert.Equal(new[] { "127.0.0.2", "CANFD_NET", "V1.2", "V1.0(20230125)" }, new[] { info.ip_str, info.model_str, info.ver_str, info.boot_str });
+            Assert.Equal(DevProtocol.FAMILY_TWO_CHANNEL, info.family);
+            Assert.Same(from, info.rev_remoteEndPoint);
+            reply[reply.Length - 3]++;
+            Assert.Null(DevProtocol.ParseSearchReply(reply, from));
+            reply[reply.Length - 3]--;
+            reply[reply.Length - 1] = 0;
+            Assert.Null(DevProtocol.ParseSearchReply(reply, from));
+            frame[frame.Length - 3]++;
+            Assert.Null(standIn.Answer(standIn.devices[0], frame, true));
+        }
+    }
+}
