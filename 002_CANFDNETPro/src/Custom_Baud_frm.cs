@@ -366,10 +366,10 @@ namespace CANFD_NET_Pro
                     str = str.Replace(")", "");
                     // Removing every parenthesis and splitting on commas must give exactly five
                     // fields: two rate strings, "60", the arbitration hex and the data hex. Only
-                    // fields 3 and 4 are used, and only the field count is checked before they are
-                    // indexed.
+                    // fields 3 and 4 are used; each needs at least 8 hex digits, the four bytes
+                    // read below.
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5)
+                    if (param.Length != 5 || param[3].Length < 8 || param[4].Length < 8 || !Util.IsHexString(param[3] + param[4]))
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;
@@ -486,7 +486,7 @@ namespace CANFD_NET_Pro
                     string str = btxt_baud_c_val.Text.ToString().Replace("(", "");
                     str = str.Replace(")", "");
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5)
+                    if (param.Length != 5 || param[3].Length < 8 || param[4].Length < 8 || !Util.IsHexString(param[3] + param[4]))
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;
@@ -588,6 +588,17 @@ namespace CANFD_NET_Pro
                 cur_form1.setCustBaud(1, btxt_baud_c_val.Text);
             }
             this.Close();
+        }
+
+        /// <summary>
+        /// 粘贴 (Form1): takes text as if pasted here and confirmed, without showing the form.
+        /// Returns null when the text was taken, else the error btn_confirm_Click shows.
+        /// </summary>
+        internal string confirm_text(string text)
+        {
+            btxt_baud_c_val.Text = text;
+            btn_confirm_Click(this, EventArgs.Empty);
+            return lb_custom_baud_title.Text == "" ? null : lb_custom_baud_title.Text;
         }
 
         private void lb_form_close_MouseLeave(object sender, EventArgs e)

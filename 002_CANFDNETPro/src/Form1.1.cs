@@ -32,6 +32,11 @@ namespace CANFD_NET_Pro
         public Form1()
         {
             InitializeComponent();
+            // The top bar and the title label both drag the window.
+            TopBar.MouseDown += TopBar_MouseDown;
+            TopBar.MouseMove += TopBar_MouseMove;
+            lb_title.MouseDown += TopBar_MouseDown;
+            lb_title.MouseMove += TopBar_MouseMove;
             UtilParam.mainForm = this;
             panelExt_0_Frm = new PanelExt_0_Frm();
             net_set_layout();

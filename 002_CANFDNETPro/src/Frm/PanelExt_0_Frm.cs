@@ -184,9 +184,9 @@ namespace CANFD_NET_Pro.Frm
                 }
                 // Only heart_data.Length bytes are copied; any remainder of the encoded text is
                 // dropped.
-                for (int i = 0; i < Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.heart_data.Length; i++)
+                for (int i = 0; i < Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_data.Length; i++)
                 {
-                   Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.heart_data[i] = i < _buf.Length ? _buf[i] : (byte)0;
+                   Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_data[i] = i < _buf.Length ? _buf[i] : (byte)0;
                 }
             }
             catch (Exception ex)
@@ -208,9 +208,9 @@ namespace CANFD_NET_Pro.Frm
                 {
                     return;
                 }
-                for (int i = 0; i < Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.register_data.Length; i++)
+                for (int i = 0; i < Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.register_data.Length; i++)
                 {
-                    Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.register_data[i] = i < _buf.Length ? _buf[i] : (byte)0;
+                    Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.register_data[i] = i < _buf.Length ? _buf[i] : (byte)0;
                 }
             }
             catch (Exception ex)
@@ -229,7 +229,7 @@ namespace CANFD_NET_Pro.Frm
             {
                 UInt16 _v = 0;
                 _v = Convert.ToUInt16(txt_jump_interval.Text);
-                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.heart_interval = (byte)_v;
+                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_interval = (byte)_v;
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace CANFD_NET_Pro.Frm
             {
                 UInt16 _v = 0;
                 _v = Convert.ToUInt16(txt_jump_len.Text);
-                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.heart_len = (byte)_v;
+                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_len = (byte)_v;
             }
             catch (Exception ex)
             {
@@ -280,7 +280,7 @@ namespace CANFD_NET_Pro.Frm
             {
                 UInt16 _v = 0;
                 _v = Convert.ToUInt16(txt_regiter_len.Text);
-                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curCanSel].nET_HEART.register_len = (byte)_v;
+                Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.register_len = (byte)_v;
             }
             catch (Exception ex)
             {
@@ -1402,6 +1402,91 @@ namespace CANFD_NET_Pro.Frm
             fcom_can_bus_err_report_en_can0.DataSource = ilist_2;
             fcom_can_bus_err_report_en_can0.SelectedIndex = _sel;
         }
+        #region 加载
+        /// <summary>
+        /// Shows net_port_arr[UtilParam.curNetPortSel] in the port panel. Each handler that a
+        /// change here sets off writes the value just shown back into that same port.
+        /// </summary>
+        public void load_net_port()
+        {
+            var port = Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel];
+            var mqtt = port.mqtt_ext;
+            cb_can_port1_en.Checked = port.en == 1;
+            fcom_can_eth_mode_port_0.SelectedIndex = port.eth_mode - 1;
+            // Also when the mode is the one shown already, so the groups match it from the start.
+            fcom_can_eth_mode_port_0_SelectedIndexChanged(null, null);
+            btxt_can_local_port_0.Text = port.local_port + "";
+            btxt_can_remote_ip_port_0.Text = bytes_text(port.dns_addr, false);
+            btxt_can_remote_port_0.Text = port.remote_port + "";
+            fcom_protocol.SelectedIndex = port.protocol;
+            cb_regiter_en.Checked = port.nET_HEART.en_register == 1;
+            txt_regiter_len.Text = port.nET_HEART.register_len + "";
+            txt_regiter_data.Text = bytes_text(port.nET_HEART.register_data, true);
+            cb_jump_en.Checked = port.nET_HEART.en_heart == 1;
+            txt_jump_len.Text = port.nET_HEART.heart_len + "";
+            txt_jump_interval.Text = port.nET_HEART.heart_interval + "";
+            txt_jump_data.Text = bytes_text(port.nET_HEART.heart_data, true);
+            txt_mqtt_username.Text = bytes_text(mqtt.username, false);
+            txt_mqtt_password.Text = bytes_text(mqtt.password, false);
+            txt_mqtt_clientId.Text = bytes_text(mqtt.clientId, false);
+            txt_mqtt_keepAlive.Text = mqtt.keep_alive + "";
+            cb_mqtt_clearSession.Checked = mqtt.clean_session == 1;
+            cb_mqtt_will_enable.Checked = mqtt.will_topic.enable == 1;
+            txt_mqtt_will_theme.Text = bytes_text(mqtt.will_topic.topic, false);
+            txt_mqtt_will_content.Text = bytes_text(mqtt.will_message, false);
+            com_mqtt_will_qos.SelectedIndex = mqtt.will_topic.qos;
+            com_mqtt_will_resv.SelectedIndex = mqtt.will_topic.retain;
+            CheckBox[] en = { cb_mqtt_sub_0_enable, cb_mqtt_sub_1_enable, cb_mqtt_sub_2_enable, cb_mqtt_sub_3_enable, cb_mqtt_pub_0_enable, cb_mqtt_pub_1_enable, cb_mqtt_pub_2_enable, cb_mqtt_pub_3_enable };
+            TextBox[] topic = { txt_mqtt_sub_0_theme, txt_mqtt_sub_1_theme, txt_mqtt_sub_2_theme, txt_mqtt_sub_3_theme, txt_mqtt_pub_0_theme, txt_mqtt_pub_1_theme, txt_mqtt_pub_2_theme, txt_mqtt_pub_3_theme };
+            ComboBox[] qos = { com_mqtt_sub_0_qos, com_mqtt_sub_1_qos, com_mqtt_sub_2_qos, com_mqtt_sub_3_qos, com_mqtt_pub_0_qos, com_mqtt_pub_1_qos, com_mqtt_pub_2_qos, com_mqtt_pub_3_qos };
+            for (int i = 0; i < 8; i++)
+            {
+                var t = i < 4 ? mqtt.sub_topics[i] : mqtt.pub_topics[i - 4];
+                en[i].Checked = t.enable == 1;
+                topic[i].Text = bytes_text(t.topic, false);
+                qos[i].SelectedIndex = t.qos;
+            }
+        }
+
+        /// <summary>
+        /// Shows can_conf_arr[UtilParam.curCanSel] in the CAN panel, writing back as load_net_port
+        /// does. The custom timing is kept as registers only, so its text box is emptied.
+        /// </summary>
+        public void load_can()
+        {
+            var can = Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel];
+            fcom_can_controller_type_can0.SelectedIndex = can.controller_type;
+            fcom_con_controller_work_mode_can0.SelectedIndex = can.controller_work_mode;
+            fcom_can_arb_baud_can0.SelectedIndex = (int)(can.baud.arbit_data >> 4) & 0x0F;
+            fcom_can_data_baud_can0.SelectedIndex = (int)can.baud.arbit_data & 0x0F;
+            cb_can_custom_baud_can0.Checked = can.baud.self_flag == 1;
+            btxt_can_cust_show_can0.Text = "";
+            cb_can_fliter_en_can0.Checked = can.filter_en == 1;
+            // Enabling follows the controller type and the two check boxes, changed or not.
+            cb_can_custom_baud_can0_CheckStateChanged(null, null);
+            cb_can_fliter_en_can0_CheckStateChanged(null, null);
+            fcmb_bind_net_port.SelectedIndex = can.bind_port;
+            fcom_con_send_buff_full_tactics_can0.SelectedIndex = can.send_buff_full_tactics;
+            fcom_can_recv_buff_full_tactics_can0.SelectedIndex = can.recv_buff_full_tactics;
+            btxtbox_can_tcp_close_no_data_timeout_can0.Text = can.tcp_close_no_data_timeout + "";
+            cb_can_load_rate_report_en_can0.Checked = can.load_rate_report_en == 1;
+            btxtbox_can_load_rate_report_cycle_can0.Text = can.load_rate_report_cycle + "";
+            btxtbox_can_pack_time_can0.Text = can.pack_time + "";
+            btxtbox_can_pack_frame_num_can0.Text = can.pack_frame_num + "";
+            fcom_can_bus_err_report_en_can0.SelectedIndex = can.bus_err_report_en;
+        }
+
+        /// <summary>
+        /// The text before the first zero byte: UTF-8, or one char a byte as the MQTT and address
+        /// handlers store it.
+        /// </summary>
+        private static string bytes_text(byte[] b, bool utf8)
+        {
+            int n = Array.IndexOf(b, (byte)0);
+            n = n < 0 ? b.Length : n;
+            return utf8 ? System.Text.Encoding.UTF8.GetString(b, 0, n) : new string(Array.ConvertAll(b, c => (char)c), 0, n);
+        }
+        #endregion 加载
         public void PanelExt_0_Frm_Load(Object sender, EventArgs e)
         {
             try

@@ -18,6 +18,7 @@ namespace CANFD_NET_Pro.entity
         public NET_PORT_BASE[] net_port_arr = { new NET_PORT_BASE(0), new NET_PORT_BASE(1) };   //网络端口0/1
         public structc.CAN_typedef can0 = new structc.CAN_typedef();
         public structc.CAN_typedef can1 = new structc.CAN_typedef();
+        public CAN_TIMER_TABLE_T cAN_TIMER_TABLE_T = new CAN_TIMER_TABLE_T();  //定时发送 (Can_Can_Timer_Frm; shared with bOARD_CFG_Union_Can after get info)
 
         public BOARD_CFG()
         {
