@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -45,6 +46,16 @@ namespace CANFD_NET_Pro
                 write_lb_status_delegate(langParent.param_37_str, Color.Red);
                 return;
             }
+            show_image(p);
+            write_lb_status_delegate(langParent.param_38_str, Color.Blue);
+        }
+
+        /// <summary>
+        /// A family byte and its configuration image (the read-configuration reply, or an imported
+        /// file) into the configuration object of that family, shown in its view.
+        /// </summary>
+        private void show_image(byte[] p)
+        {
             byte[] image = p.Skip(1).ToArray();
             bool two = p[0] == DevProtocol.FAMILY_TWO_CHANNEL;
             if (two)
@@ -65,7 +76,6 @@ namespace CANFD_NET_Pro
             }
             p_attr_set.Visible = two;
             p_attr_set_can.Visible = !two;
-            write_lb_status_delegate(langParent.param_38_str, Color.Blue);
         }
 
         /// <summary>
@@ -204,10 +214,56 @@ namespace CANFD_NET_Pro
 
         private void lb_import_Click(object sender, EventArgs e)
         {
+            OpenFileDialog ofd = new OpenFileDialog();
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                import_file(ofd.FileName);
+            }
         }
 
         private void lb_export_Click(object sender, EventArgs e)
         {
+            SaveFileDialog sfd = new SaveFileDialog();
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                export_file(sfd.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 导出: the configuration of the view shown now, read back from its controls with the
+        /// commit's rules, as its family byte and image (the read-configuration reply's form).
+        /// </summary>
+        private void export_file(string path)
+        {
+            bool two = p_attr_set.Visible;
+            string error = two ? read_cfg() : read_cfg_can();
+            if (error != null)
+            {
+                write_lb_status_delegate(error, Color.Red);
+                return;
+            }
+            byte family = two ? DevProtocol.FAMILY_TWO_CHANNEL : DevProtocol.FAMILY_EIGHT_PORT;
+            File.WriteAllBytes(path, DevProtocol.Join(new[] { family }, Util.ObjToBytes(two ? (object)bOARD_CFG_Union : bOARD_CFG_Union_Can)));
+            write_lb_status_delegate(langParent.param_7_str + path, Color.Blue);
+        }
+
+        /// <summary>
+        /// 导入: a file that export_file wrote for the family shown now refills its view, ready to
+        /// commit; any other file is refused and changes nothing.
+        /// </summary>
+        private void import_file(string path)
+        {
+            bool two = p_attr_set.Visible;
+            byte[] data = File.ReadAllBytes(path);
+            int size = Util.ObjToBytes(two ? (object)new BOARD_CFG_Union() : new BOARD_CFG_Union_Can()).Length;
+            if (data.Length != size + 1 || data[0] != (two ? DevProtocol.FAMILY_TWO_CHANNEL : DevProtocol.FAMILY_EIGHT_PORT))
+            {
+                write_lb_status_delegate(langParent.param_9_str, Color.Red);
+                return;
+            }
+            show_image(data);
+            write_lb_status_delegate(langParent.param_8_str, Color.Blue);
         }
 
         /// <summary>

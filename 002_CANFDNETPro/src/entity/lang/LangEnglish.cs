@@ -272,6 +272,9 @@ namespace CANFD_NET_Pro.entity.lang
             param_4_str = "Scanning devices...";
             param_5_str = "Scanning IP: ";
             param_6_str = "Search finished, devices found: ";
+            param_7_str = "Configuration exported: ";
+            param_8_str = "Configuration imported; commit to write it to the device";
+            param_9_str = "Not a configuration file of this device family";
             param_16_str = "Expand All";
             param_36_str = "Select a device in the device list first";
             param_37_str = "No reply from the device";

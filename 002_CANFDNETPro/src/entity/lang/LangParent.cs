@@ -270,6 +270,9 @@ namespace CANFD_NET_Pro.entity.lang
         public string param_4_str = "正在扫描设备...";
         public string param_5_str = "正在扫描IP：";
         public string param_6_str = "搜索结束，发现设备数量：";
+        public string param_7_str = "配置已导出：";
+        public string param_8_str = "配置已导入，提交更改后写入设备";
+        public string param_9_str = "不是本类设备的配置文件";
         public string param_16_str = "全部展开";
         public string param_36_str = "请先在设备列表中选择设备";
         public string param_37_str = "设备无应答";
