@@ -79,6 +79,8 @@ namespace CANFD_NET_Pro
                 dgv_dev_info_cl_2.HeaderText = langParent.dgv_dev_info_cl_2;
                 dgv_dev_info_cl_3.HeaderText = langParent.dgv_dev_info_cl_3;
                 dgv_dev_info_cl_4.HeaderText = langParent.dgv_dev_info_cl_4;
+                // Mono repaints a column header only when the grid is invalidated.
+                dgv_dev_info.Invalidate();
 
                 lb_sel_net_card.Text = langParent.lb_sel_net_card;
                 lb_h_attr.Text = langParent.lb_h_attr;
