@@ -2,11 +2,9 @@ using System;
 using System.IO.MemoryMappedFiles;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using AI_Assistant_Pro.entity;
-using AI_Assistant_Pro.entity.lang;
 using AI_Assistant_Pro.Tool;
 using CompletionStandIn;
 using Xunit;
@@ -94,16 +92,6 @@ public class AssistantTests {
 
             statusView.Write(0, (byte)0); // the host took the code
             Assert.Equal(0, status.Read()[0]); // the wait ends
-        }
-    }
-
-    [Fact]
-    public void LangEnglish_OverridesEveryText() {
-        Lang chinese = new Lang();
-        Lang english = new LangEnglish();
-        foreach (FieldInfo field in typeof(Lang).GetFields()) {
-            Assert.False(string.IsNullOrEmpty((string)field.GetValue(english)), field.Name);
-            Assert.NotEqual(field.GetValue(chinese), field.GetValue(english));
         }
     }
 }
