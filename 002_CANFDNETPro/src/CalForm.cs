@@ -11,22 +11,13 @@ namespace CANFD_NET_Pro
     public partial class CalForm : Form
     {
         /// <summary>
-        /// Every caller passes 0, 0, which keeps the designer's 1000 kbps / 5000 kbps. A non-zero
-        /// value presets that rate in kbps.
+        /// Every caller passes 0, 0, which keeps the designer's 1000 kbps / 5000 kbps.
         /// </summary>
         /// <param name="arbit">仲裁域波特率(kbps)</param>
         /// <param name="data">数据域波特率(kbps)</param>
         public CalForm(int arbit, int data)
         {
             InitializeComponent();
-            if (arbit > 0)
-            {
-                num_cal_arbit.Value = arbit;
-            }
-            if (data > 0)
-            {
-                num_cal_data.Value = data;
-            }
             btxt_cal_result.Text = CalcBaudText((int)num_cal_arbit.Value, (int)num_cal_data.Value);
         }
 

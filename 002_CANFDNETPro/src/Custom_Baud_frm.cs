@@ -366,10 +366,10 @@ namespace CANFD_NET_Pro
                     str = str.Replace(")", "");
                     // Removing every parenthesis and splitting on commas must give exactly five
                     // fields: two rate strings, "60", the arbitration hex and the data hex. Only
-                    // fields 3 and 4 are used; each needs at least 8 hex digits, the four bytes
-                    // read below.
+                    // fields 3 and 4 are used, and only the field count is checked before they are
+                    // indexed.
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5 || param[3].Length < 8 || param[4].Length < 8 || !Util.IsHexString(param[3] + param[4]))
+                    if (param.Length != 5)
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;
@@ -486,7 +486,7 @@ namespace CANFD_NET_Pro
                     string str = btxt_baud_c_val.Text.ToString().Replace("(", "");
                     str = str.Replace(")", "");
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5 || param[3].Length < 8 || param[4].Length < 8 || !Util.IsHexString(param[3] + param[4]))
+                    if (param.Length != 5)
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -79,9 +80,12 @@ namespace CANFD_NET_Pro
             return b;
         }
 
-        public static string Text(byte[] b, int offset)
+        /// <summary>
+        /// The text of b from offset up to its first NUL, one char a byte, at most len bytes.
+        /// </summary>
+        public static string Text(byte[] b, int offset = 0, int len = int.MaxValue)
         {
-            return Encoding.ASCII.GetString(b, offset, TEXT_LEN).TrimEnd('\0');
+            return new string(b.Skip(offset).Take(len).TakeWhile(c => c != 0).Select(c => (char)c).ToArray());
         }
 
         public static byte[] Join(params byte[][] parts)
@@ -105,18 +109,15 @@ namespace CANFD_NET_Pro
                 return null;
             }
             Rev_DEV_INFO info = new Rev_DEV_INFO();
-            info.rev_bytes = frame;
             info.rev_remoteEndPoint = from;
-            info.port = from.Port;
             info.family = p[0];
-            info.ip_int = BitConverter.ToInt32(p, 1);
             info.ip_str = new IPAddress(new byte[] { p[1], p[2], p[3], p[4] }).ToString();
             info.mac_bytes = new byte[6];
             Array.Copy(p, 5, info.mac_bytes, 0, 6);
             info.mac_str = BitConverter.ToString(info.mac_bytes).Replace("-", ":");
-            info.model_str = Text(p, 11);
-            info.boot_str = Text(p, 11 + TEXT_LEN);
-            info.ver_str = Text(p, 11 + 2 * TEXT_LEN);
+            info.model_str = Text(p, 11, TEXT_LEN);
+            info.boot_str = Text(p, 11 + TEXT_LEN, TEXT_LEN);
+            info.ver_str = Text(p, 11 + 2 * TEXT_LEN, TEXT_LEN);
             return info;
         }
 

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Windows.Forms;
 using CANFD_NET_Pro.entity;
 using CANFD_NET_Pro.entity.structc;
@@ -177,13 +176,22 @@ namespace CANFD_NET_Pro
 
         /// <summary>
         /// 粘贴: the clipboard text goes through Custom_Baud_frm as if pasted and confirmed there,
-        /// into the channel's registers and btxt_cust_show_canN (setCustBaud).
+        /// into the channel's registers and btxt_cust_show_canN (setCustBaud). What a malformed
+        /// text throws there is shown as param_149_str.
         /// </summary>
         private void paste_cust_baud(int can)
         {
             using (Custom_Baud_frm frm = new Custom_Baud_frm(this, can))
             {
-                string error = frm.confirm_text(Clipboard.GetText());
+                string error;
+                try
+                {
+                    error = frm.confirm_text(Clipboard.GetText());
+                }
+                catch (Exception)
+                {
+                    error = langParent.param_149_str;
+                }
                 if (error != null)
                 {
                     write_lb_status_delegate(error, Color.Red);
@@ -289,12 +297,12 @@ namespace CANFD_NET_Pro
         private void show_cfg()
         {
             BOARD_CFG c = bOARD_CFG_Union.para;
-            lb_dev_name.Text = cfg_text(c.base_info.model);
-            lb_soft_ver.Text = cfg_text(c.base_info.soft_ver);
-            lb_boot_ver.Text = cfg_text(c.base_info.boot_ver);
-            lb_serial_num.Text = cfg_text(c.base_info.serial_num);
-            btxt_username.Text = cfg_text(c.base_info.username);
-            lb_user_pwd.Text = cfg_text(c.base_info.password);
+            lb_dev_name.Text = DevProtocol.Text(c.base_info.model);
+            lb_soft_ver.Text = DevProtocol.Text(c.base_info.soft_ver);
+            lb_boot_ver.Text = DevProtocol.Text(c.base_info.boot_ver);
+            lb_serial_num.Text = DevProtocol.Text(c.base_info.serial_num);
+            btxt_username.Text = DevProtocol.Text(c.base_info.username);
+            lb_user_pwd.Text = DevProtocol.Text(c.base_info.password);
             pwd_update_pwd.Text = "";
             for (int i = 0; i < 2; i++)
             {
@@ -303,7 +311,7 @@ namespace CANFD_NET_Pro
                 cfg_ctl<CheckBox>("cb_port{0}_en", i + 1).Checked = port.en == 1;
                 cfg_ctl<ComboBox>("fcom_eth_mode{0}", suffix).SelectedIndex = port.eth_mode - 1;
                 cfg_ctl<TextBox>("btxt_local_port{0}", suffix).Text = port.local_port.ToString();
-                cfg_ctl<TextBox>("btxt_remote_ip{0}", suffix).Text = cfg_text(port.dns_addr);
+                cfg_ctl<TextBox>("btxt_remote_ip{0}", suffix).Text = DevProtocol.Text(port.dns_addr);
                 cfg_ctl<TextBox>("btxt_remote_port{0}", suffix).Text = port.remote_port.ToString();
             }
             fcom_auto_ip.SelectedIndex = c.eth.dhcp;
@@ -402,14 +410,6 @@ namespace CANFD_NET_Pro
                 Array.Copy(DevProtocol.Text(pwd_update_pwd.Text), c.base_info.password, c.base_info.password.Length);
             }
             return null;
-        }
-
-        /// <summary>
-        /// An ASCII text field, up to its first NUL.
-        /// </summary>
-        private static string cfg_text(byte[] field)
-        {
-            return Encoding.ASCII.GetString(field).TrimEnd('\0');
         }
 
         /// <summary>

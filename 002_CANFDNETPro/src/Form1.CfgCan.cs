@@ -137,12 +137,12 @@ namespace CANFD_NET_Pro
         private void show_cfg_can()
         {
             BOARD_CFG_Can p = bOARD_CFG_Union_Can.para;
-            lb_can_dev_name.Text = cfg_text(p.base_info.model);
-            lb_can_soft_ver.Text = cfg_text(p.base_info.soft_ver);
-            lb_can_boot_ver.Text = cfg_text(p.base_info.boot_ver);
-            btxt_can_serial_num.Text = cfg_text(p.base_info.serial_num);
-            btxt_can_username.Text = cfg_text(p.base_info.username);
-            lb_can_user_pwd.Text = cfg_text(p.base_info.password);
+            lb_can_dev_name.Text = DevProtocol.Text(p.base_info.model);
+            lb_can_soft_ver.Text = DevProtocol.Text(p.base_info.soft_ver);
+            lb_can_boot_ver.Text = DevProtocol.Text(p.base_info.boot_ver);
+            btxt_can_serial_num.Text = DevProtocol.Text(p.base_info.serial_num);
+            btxt_can_username.Text = DevProtocol.Text(p.base_info.username);
+            lb_can_user_pwd.Text = DevProtocol.Text(p.base_info.password);
             pwd_can_update_pwd.Text = "";
             btext_can_confirm_pwd.Text = "";
 

@@ -326,8 +326,7 @@ namespace CANFD_NET_Pro
         }
 
         /// <summary>
-        /// 全部折叠 / 全部展开: the label does what it reads, then reads the other way; its icon
-        /// turns over with it.
+        /// 全部折叠 / 全部展开: the label does what it reads, then reads the other way.
         /// </summary>
         private void lb_btn_fold_menu_Click(object sender, EventArgs e)
         {
@@ -339,8 +338,6 @@ namespace CANFD_NET_Pro
             fold_section(p_can_0_set, p_can_0_set_desc, null, fold);
             fold_section(p_can_1_set, p_can_1_set_desc, null, fold);
             lb_btn_fold_menu.Text = fold ? langParent.param_16_str : langParent.lb_btn_fold_menu;
-            pictureBox10.Image.RotateFlip(RotateFlipType.Rotate180FlipNone);
-            pictureBox10.Invalidate();
         }
 
         private void lb_btn_fold_menu_MouseLeave(object sender, EventArgs e)
@@ -694,9 +691,7 @@ namespace CANFD_NET_Pro
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            timer_scan_show.Enabled = false;
-            is_search = 0;
-            scan_cnt = 0;
+            btn_stop_scan_Click(null, null);
             is_upging = 0;
             is_runing_upg = 0;
         }

@@ -147,10 +147,7 @@ namespace CANFD_NET_Pro
 
         private void end_search()
         {
-            timer_scan_show.Enabled = false;
-            p_scan_ing.Visible = false;
-            is_search = 0;
-            scan_cnt = 0;
+            btn_stop_scan_Click(null, null);
             write_lb_status_delegate(langParent.param_6_str + dev_list.Count, Color.Blue);
         }
 

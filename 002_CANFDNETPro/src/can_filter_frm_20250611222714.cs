@@ -512,11 +512,6 @@ namespace CANFD_NET_Pro
                     break;
                 }
             }
-            // With no row selected nothing was removed, and the table stays as the grid shows it.
-            if (dgv_filter_t.RowCount == filter_update_num)
-            {
-                return;
-            }
 
             //刷新can_filer结构体
             for (int ik = 0; ik < filter_update_num; ik++)

@@ -99,15 +99,6 @@ public class DeviceStandIn
         Listen(broadcast, null);
     }
 
-    public void Stop()
-    {
-        broadcast.Close();
-        foreach (Device d in devices)
-        {
-            d.socket.Close();
-        }
-    }
-
     private void Listen(UdpClient socket, Device device)
     {
         new Thread(() =>
@@ -166,8 +157,8 @@ public class DeviceStandIn
             case DevProtocol.CMD_READ_CFG:
                 return Reply(cmd, DevProtocol.Join(new[] { d.family }, d.Image()));
         }
-        if (DevProtocol.Text(p, 0) != Encoding.ASCII.GetString(d.BaseInfo.username).TrimEnd('\0')
-            || DevProtocol.Text(p, DevProtocol.TEXT_LEN) != Encoding.ASCII.GetString(d.BaseInfo.password).TrimEnd('\0'))
+        if (DevProtocol.Text(p, 0, DevProtocol.TEXT_LEN) != DevProtocol.Text(d.BaseInfo.username)
+            || DevProtocol.Text(p, DevProtocol.TEXT_LEN, DevProtocol.TEXT_LEN) != DevProtocol.Text(d.BaseInfo.password))
         {
             return Reply(cmd, new[] { DevProtocol.STATUS_REFUSED });
         }

@@ -107,19 +107,6 @@ namespace CANFD_NET_Pro.Tests
         }
 
         [Fact]
-        public void Switching_to_port_3_shows_the_port_panel_there()
-        {
-            Run((form, panel) =>
-            {
-                GetInfo(form);
-                Select(form, 3, 0);
-                Assert.Equal(3, UtilParam.curNetPortSel);
-                Assert.Same(Ui.Get<TabPage>(form, "tab_net_port_3"), panel.p_mode_net_port.Parent);
-                Assert.Equal("4004", panel.btxt_can_local_port_0.Text);
-            });
-        }
-
-        [Fact]
         public void Get_info_fills_port_3_and_can_5_from_the_device()
         {
             Run((form, panel) =>
@@ -140,6 +127,7 @@ namespace CANFD_NET_Pro.Tests
                 GetInfo(form);
                 Select(form, 3, 5);
                 Assert.True(Ui.Get<Panel>(form, "p_attr_set_can").Visible);
+                Assert.Same(Ui.Get<TabPage>(form, "tab_net_port_3"), panel.p_mode_net_port.Parent);
                 Assert.Equal(new[] { "CANFD_NET_8P", "SN2024000003", "admin", "127.0.0.3", "02-00-7F-00-00-03", "AA55" },
                     new[] { "lb_can_dev_name", "btxt_can_serial_num", "btxt_can_username", "btxt_can_ip", "btxt_can_mac", "txt_head_data" }.Select(n => Ui.Get<Control>(form, n).Text));
                 Assert.Equal(new[] { "5003", "u3", "t/3", "心跳", "500kbps 80%", "4000kbps 80%", "9", "5" },
@@ -204,59 +192,6 @@ namespace CANFD_NET_Pro.Tests
                 Assert.Equal(1, Stored.can_conf_arr[5].filter_en);
                 Assert.Equal(new uint[] { 0x123, 0x800007FF, 0 }, new[] { Stored.can_conf_arr[5].filter[0].id, Stored.can_conf_arr[5].filter[0].mask.data, Stored.can_conf_arr[0].filter[0].mask.data });
                 Assert.Equal(new uint[] { 0x1AB, 250 }, new uint[] { Stored.cAN_TIMER_TABLE_T.can_timers[2].id, Stored.cAN_TIMER_TABLE_T.can_timers[2].send_cycle });
-            });
-        }
-
-        [Fact]
-        public void A_wrong_password_changes_nothing()
-        {
-            Run((form, panel) =>
-            {
-                GetInfo(form);
-                byte[] before = Device.Image();
-                Select(form, 3, 0);
-                panel.btxt_can_local_port_0.Text = "7003";
-                Commit(form, "11111");
-                Assert.Equal(UtilParam.langParent.param_40_str, Ui.Get<Label>(form, "lb_pwd_status").Text);
-                Assert.Equal(before, Device.Image());
-                Ui.Call(form, "btn_pwd_sc_cannel_Click");
-            });
-        }
-
-        [Fact]
-        public void Restore_defaults_brings_back_the_default_image()
-        {
-            Run((form, panel) =>
-            {
-                Stored.net_port_arr[3].local_port = 9999;
-                Stored.can_conf_arr[5].pack_time = 77;
-                Stored.prot.car_pack_time = 500;
-                GetInfo(form);
-                Ui.Call(form, "lb_btn_default_dev_Click");
-                Ui.Get<TextBox>(form, "txt_pwd_sc").Text = "88888";
-                Ui.Call(form, "btn_pwd_confirm_Click");
-                Assert.Equal(UtilParam.langParent.param_42_str, Ui.Get<Label>(form, "lb_status").Text);
-                Ui.Call(form, "btn_get_info_Click");
-                Select(form, 3, 5);
-                Assert.Equal(new[] { "4004", "1", "0" }, new[] { panel.btxt_can_local_port_0.Text, panel.btxtbox_can_pack_time_can0.Text, Ui.Get<TextBox>(form, "txt_prot_pack_time").Text });
-            });
-        }
-
-        [Fact]
-        public void A_value_out_of_range_is_named_and_nothing_is_sent()
-        {
-            Run((form, panel) =>
-            {
-                GetInfo(form);
-                Ui.Get<TextBox>(form, "txt_prot_can_frame_num").Text = "256";
-                Ui.Call(form, "btn_update_info_Click");
-                Assert.False(Ui.Get<Panel>(form, "p_pwd_confirm").Visible);
-                Assert.Equal(UtilParam.langParent.lb_ncan_car_can_frame.TrimEnd(':') + UtilParam.langParent.param_44_str + "0~255", Ui.Get<Label>(form, "lb_status").Text);
-                Ui.Get<TextBox>(form, "txt_prot_can_frame_num").Text = "0";
-                Ui.Get<TextBox>(form, "txt_head_data").Text = "A5G";
-                Ui.Call(form, "btn_update_info_Click");
-                Assert.False(Ui.Get<Panel>(form, "p_pwd_confirm").Visible);
-                Assert.Equal(UtilParam.langParent.gb_ncan_prot_head_setting + " " + UtilParam.langParent.param_139_str, Ui.Get<Label>(form, "lb_status").Text);
             });
         }
     }

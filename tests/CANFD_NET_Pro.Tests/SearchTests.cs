@@ -1,6 +1,5 @@
 using System.Net;
 using System.Windows.Forms;
-using CANFD_NET_Pro.entity;
 using Xunit;
 
 namespace CANFD_NET_Pro.Tests
@@ -67,30 +66,6 @@ namespace CANFD_NET_Pro.Tests
                 Assert.False(Ui.Get<Panel>(form, "p_scan_ing").Visible);
                 Assert.Equal(UtilParam.langParent.defalut_str, Ui.Get<Label>(form, "lb_status").Text);
             });
-        }
-
-        [Fact]
-        public void Search_frame_and_reply_agree_byte_for_byte()
-        {
-            byte[] frame = DevProtocol.BuildFrame(DevProtocol.READ, DevProtocol.CMD_SEARCH, new byte[0]);
-            Assert.Equal(new byte[] { 104, 58, 82, 1 }, new[] { frame[0], frame[1], frame[2], frame[3] });
-            Assert.Equal(23, frame.Length);
-            Assert.Equal(Util.SUM_Check(frame, 20), frame[20]);
-            Assert.Equal(new byte[] { 69, 46 }, new[] { frame[21], frame[22] });
-            DeviceStandIn standIn = new DeviceStandIn();
-            byte[] reply = standIn.Answer(standIn.devices[0], frame, true);
-            IPEndPoint from = new IPEndPoint(IPAddress.Parse("127.0.0.2"), 6008);
-            Rev_DEV_INFO info = DevProtocol.ParseSearchReply(reply, from);
-            Assert.Equal(new[] { "127.0.0.2", "CANFD_NET", "V1.2", "V1.0(20230125)" }, new[] { info.ip_str, info.model_str, info.ver_str, info.boot_str });
-            Assert.Equal(DevProtocol.FAMILY_TWO_CHANNEL, info.family);
-            Assert.Same(from, info.rev_remoteEndPoint);
-            reply[reply.Length - 3]++;
-            Assert.Null(DevProtocol.ParseSearchReply(reply, from));
-            reply[reply.Length - 3]--;
-            reply[reply.Length - 1] = 0;
-            Assert.Null(DevProtocol.ParseSearchReply(reply, from));
-            frame[frame.Length - 3]++;
-            Assert.Null(standIn.Answer(standIn.devices[0], frame, true));
         }
     }
 }

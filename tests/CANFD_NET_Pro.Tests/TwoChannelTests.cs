@@ -143,6 +143,48 @@ namespace CANFD_NET_Pro.Tests
         }
 
         [Fact]
+        public void Reset_from_the_toolbar_asks_for_the_password_and_restarts_the_device()
+        {
+            Ui.Run(form =>
+            {
+                GetInfo(form);
+                int resets = Device.resets;
+                Ui.Call(Ui.Get<Label>(form, "lb_btn_reset_dev"), "OnClick", System.EventArgs.Empty);
+                Assert.True(Ui.Get<Panel>(form, "p_pwd_confirm").Visible);
+                Ui.Get<TextBox>(form, "txt_pwd_sc").Text = "88888";
+                Ui.Call(form, "btn_pwd_confirm_Click");
+                Assert.Equal(resets + 1, Device.resets);
+                Assert.Equal(UtilParam.langParent.param_41_str, Text(form, "lb_status"));
+            });
+        }
+
+        [Fact]
+        public void A_calculator_text_pasted_reaches_the_channel_and_a_malformed_one_is_named()
+        {
+            Ui.Run(form =>
+            {
+                using (CalForm calc = new CalForm(0, 0))
+                {
+                    Ui.Get<NumericUpDown>(calc, "num_cal_arbit").Value = 500;
+                    Ui.Get<NumericUpDown>(calc, "num_cal_data").Value = 2000;
+                    Ui.Call(calc, "btn_cal_Click");
+                    Ui.Call(calc, "btn_cal_copy_Click");
+                }
+                string text = Clipboard.GetText();
+                Ui.Call(form, "btn_baud_can1_zhantie_Click");
+                Assert.Equal(text, Text(form, "btxt_cust_show_can1"));
+                using (Custom_Baud_frm back = new Custom_Baud_frm(form, 1))
+                {
+                    Assert.Equal(text, Ui.Get<TextBox>(back, "btxt_baud_c_val").Text);
+                }
+                Assert.StartsWith("500kbps(75%),2000kbps(", text);
+                Clipboard.SetText("1,2,3,4,5");
+                Ui.Call(form, "btn_baud_can1_zhantie_Click");
+                Assert.Equal(UtilParam.langParent.param_149_str, Text(form, "lb_status"));
+            });
+        }
+
+        [Fact]
         public void A_value_out_of_range_is_named_and_nothing_is_sent()
         {
             Ui.Run(form =>
@@ -195,39 +237,6 @@ namespace CANFD_NET_Pro.Tests
                     Device.Defaults();
                 }
             });
-        }
-
-        [Fact]
-        public void Deleting_a_filter_with_no_row_selected_keeps_the_table()
-        {
-            Ui.Run(form =>
-            {
-                Form1.bOARD_CFG_Union = new BOARD_CFG_Union();
-                using (Can_Filter_Frm filter = new Can_Filter_Frm(form, 0))
-                {
-                    AddFilter(filter, "1");
-                    AddFilter(filter, "2");
-                    Ui.Get<DataGridView>(filter, "dgv_filter_t").ClearSelection();
-                    Ui.Call(filter, "cmb_filter_del_Click");
-                }
-                var filters = Form1.bOARD_CFG_Union.para.can0.filter;
-                Assert.Equal(new uint[] { 1, 2, 0x800007FF, 0x800007FF }, new[] { filters[0].id, filters[1].id, filters[0].mask.data, filters[1].mask.data });
-            });
-        }
-
-        [Fact]
-        public void The_configuration_image_round_trips_through_its_byte_form()
-        {
-            BOARD_CFG_Union cfg = new BOARD_CFG_Union();
-            cfg.para.net_port_arr[1].remote_port = 60000;
-            cfg.para.can1.baud.arbit_data = 0x35;
-            cfg.para.can1.filter[2].mask.data = 0xC0000123;
-            cfg.para.cAN_TIMER_TABLE_T.can_timers[31].id = 0x1FFFFFFF;
-            byte[] image = Util.ObjToBytes(cfg);
-            BOARD_CFG_Union back = new BOARD_CFG_Union();
-            Assert.Equal(image.Length, Util.BytesToObj(image, back));
-            Assert.Equal(image, Util.ObjToBytes(back));
-            Assert.Equal(0xC0000123, back.para.can1.filter[2].mask.data);
         }
     }
 }

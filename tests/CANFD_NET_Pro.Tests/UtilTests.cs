@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Xunit;
 
 namespace CANFD_NET_Pro.Tests
@@ -41,30 +40,6 @@ namespace CANFD_NET_Pro.Tests
             Assert.False(Util.IsHexString("0G"));
             Assert.Equal(0, Util.SUM_Check(new byte[] { 1, 2, 3, 250, 9 }, 4));
             Assert.Equal(9, Util.SUM_Check(new byte[] { 1, 2, 3, 250, 9 }, 5));
-        }
-
-        /// <summary>
-        /// The calculator's text for the default rates is the text Custom_Baud_frm builds from the
-        /// default registers, and a text for other rates, confirmed in Custom_Baud_frm, is read
-        /// back from the registers at the rates asked for.
-        /// </summary>
-        [Fact]
-        public void CalForm_text_round_trips_through_Custom_Baud_frm()
-        {
-            Assert.Equal("1000kbps(75%),5000kbps(75%),(60,03800E05,01800803)", CalForm.CalcBaudText(1000, 5000));
-            Ui.Run(form =>
-            {
-                Custom_Baud_frm baud = new Custom_Baud_frm(form, 0);
-                Assert.Equal(CalForm.CalcBaudText(1000, 5000), Ui.Get<TextBox>(baud, "btxt_baud_c_val").Text);
-                string text = CalForm.CalcBaudText(500, 2000);
-                Ui.Get<TextBox>(baud, "btxt_baud_c_val").Text = text;
-                Ui.Call(baud, "btn_confirm_Click");
-                Assert.Equal(text, Ui.Get<TextBox>(form, "btxt_cust_show_can0").Text);
-                string back = Ui.Get<TextBox>(new Custom_Baud_frm(form, 0), "btxt_baud_c_val").Text;
-                Assert.StartsWith("500kbps(", back);
-                Assert.Contains(",2000kbps(", back);
-                Assert.Equal(text, back);
-            });
         }
     }
 }

@@ -1477,14 +1477,13 @@ namespace CANFD_NET_Pro.Frm
         }
 
         /// <summary>
-        /// The text before the first zero byte: UTF-8, or one char a byte as the MQTT and address
-        /// handlers store it.
+        /// The text before the first zero byte: one char a byte as the MQTT and address handlers
+        /// store it, or those bytes read as UTF-8.
         /// </summary>
         private static string bytes_text(byte[] b, bool utf8)
         {
-            int n = Array.IndexOf(b, (byte)0);
-            n = n < 0 ? b.Length : n;
-            return utf8 ? System.Text.Encoding.UTF8.GetString(b, 0, n) : new string(Array.ConvertAll(b, c => (char)c), 0, n);
+            string s = DevProtocol.Text(b);
+            return utf8 ? System.Text.Encoding.UTF8.GetString(Array.ConvertAll(s.ToCharArray(), c => (byte)c)) : s;
         }
         #endregion 加载
         public void PanelExt_0_Frm_Load(Object sender, EventArgs e)
