@@ -65,7 +65,6 @@ public class DeviceStandIn
     }
 
     public List<Device> devices = new List<Device>();
-    private UdpClient broadcast;
     private readonly object sync = new object();
 
     public DeviceStandIn()
@@ -90,7 +89,7 @@ public class DeviceStandIn
 
     public void Start(int port)
     {
-        broadcast = new UdpClient(new IPEndPoint(IPAddress.Parse("127.255.255.255"), port));
+        UdpClient broadcast = new UdpClient(new IPEndPoint(IPAddress.Parse("127.255.255.255"), port));
         foreach (Device d in devices)
         {
             d.socket = new UdpClient(new IPEndPoint(d.ip, port));
