@@ -60,8 +60,8 @@ namespace CANFD_NET_Pro
                     len = n;
                 }
             }
-            // SJW is one quantum, as the defaults have it: getCustBaud counts the SJW length as
-            // the sync segment, so the rate and sample point it shows match these. The sample
+            // SJW is one quantum, as the defaults have it, and so is the sync segment that
+            // getCustBaud counts, so the rate and sample point it shows match these. The sample
             // point is the first quantum at or after 75%.
             int sjw = 1;
             int tseg1 = (int)Math.Ceiling(len * 0.75) - sjw;
@@ -69,7 +69,7 @@ namespace CANFD_NET_Pro
 
             double db = Math.Floor((double)60 * 1000 * 1000 / brp / len) / 1000;
             double percent = Math.Round((double)(sjw + tseg1) / len * 100, 2);
-            str = db + "kbps" + "(" + percent + "%),";
+            str = (db + "kbps" + "(" + percent + "%)").Replace(',', '.') + ",";
 
             // The SJW length goes into set_bit positions 8 down to 3 of the second BRP byte, its
             // lowest bit first, as getCustBaud packs it.

@@ -27,8 +27,6 @@ namespace CANFD_NET_Pro
         {
             InitializeComponent();
             cur_form1 = form1;
-            // Custom_Baud_frm_Load sets the title again when the form is first shown, so this text
-            // and the channel-1 text below last only until then.
             lb_custom_baud_title.Text = UtilParam.langParent.param_146_str;
             if (can == 1)
             { 
@@ -93,9 +91,9 @@ namespace CANFD_NET_Pro
             {
                 if (default_v == 1)
                 {
-                    // Worked defaults, with a stored SJW of 0: arbitration is 60,000,000 / 3 / (1
-                    // + 14 + 5) = 1,000,000, shown as 1000 kbps at 15/20 = 75%. Data is 60,000,000
-                    // / 1 / (1 + 8 + 3) = 5,000,000, shown as 5000 kbps at 9/12 = 75%.
+                    // Worked defaults: arbitration is 60,000,000 / 3 / (1 + 14 + 5) = 1,000,000,
+                    // shown as 1000 kbps at 15/20 = 75%. Data is 60,000,000 / 1 / (1 + 8 + 3) =
+                    // 5,000,000, shown as 5000 kbps at 9/12 = 75%.
                     Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP = 0x0003;
                     Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG1 = 0x0d;
                     Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG2 = 0x04;
@@ -126,13 +124,15 @@ namespace CANFD_NET_Pro
                 int b4 = Form1.bOARD_CFG_Union.para.can0.baud.data_BRP; b4 = b4 - 1 + 1;
 
                 //仲裁波特率
-                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (a3 + a1 + a2);
+                // A bit is the one-quantum sync segment plus the TSEG1 and TSEG2 lengths; SJW
+                // only packs into the hex below.
+                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (1 + a1 + a2);
                 // Truncated to whole bit/s, then shown in kbps with up to three decimals. For
                 // example, 60,000,000 / 7 / 20 = 428,571.43 becomes 428571 and is shown as
                 // 428.571.
                 arbit_db = (Math.Floor(arbit_db));
                 arbit_db = arbit_db / 1000;
-                double arbit_percent = (double)(a3 + a1) / (a3 + a1 + a2) * 100;
+                double arbit_percent = (double)(1 + a1) / (1 + a1 + a2) * 100;
                 arbit_percent = Math.Round(arbit_percent, 2);
                 arbit_percent = Math.Round(arbit_percent, 3);
                 //计算仲裁位配置
@@ -163,10 +163,10 @@ namespace CANFD_NET_Pro
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
 
                 //数据波特率
-                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (b3 + b11 + b2);
+                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (1 + b11 + b2);
                 data_db = (Math.Floor(data_db));
                 data_db = data_db / 1000;
-                double data_percent = (double)(b3 + b11) / (b3 + b11 + b2) * 100;
+                double data_percent = (double)(1 + b11) / (1 + b11 + b2) * 100;
                 data_percent = Math.Round(data_percent, 2);
                 data_percent = Math.Round(data_percent, 3);
                 //计算数据位配置
@@ -188,8 +188,9 @@ namespace CANFD_NET_Pro
                 DB4 = Util.intToBytes(b2);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 //拼配置
-                string str = (double)arbit_db + "kbps" + "(" + arbit_percent + "%),";
-                str = str + (double)data_db + "kbps" + "(" + data_percent + "%),";
+                // Commas part the fields, so a decimal comma of the culture is written as a point.
+                string str = ((double)arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
+                str = str + ((double)data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
                 // This "60" matches the 60 used as numerator above. btn_confirm_Click reads back
                 // neither it nor the two rate strings.
                 string param = "60," + arbit_param;
@@ -229,10 +230,10 @@ namespace CANFD_NET_Pro
                 int b4 = Form1.bOARD_CFG_Union.para.can1.baud.data_BRP; b4 = b4 - 1 + 1;
 
                 //仲裁波特率
-                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (a3 + a1 + a2);
+                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (1 + a1 + a2);
                 arbit_db = (Math.Floor(arbit_db));
                 arbit_db = arbit_db / 1000;
-                double arbit_percent = (double)(a3 + a1) / (a3 + a1 + a2) * 100;
+                double arbit_percent = (double)(1 + a1) / (1 + a1 + a2) * 100;
                 arbit_percent = Math.Round(arbit_percent, 2);
                 arbit_percent = Math.Round(arbit_percent, 3);
                 //计算仲裁位配置
@@ -255,10 +256,10 @@ namespace CANFD_NET_Pro
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
 
                 //数据波特率
-                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (b3 + b11 + b2);
+                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (1 + b11 + b2);
                 data_db = (Math.Floor(data_db));
                 data_db = data_db / 1000;
-                double data_percent = (double)(b3 + b11) / (b3 + b11 + b2) * 100;
+                double data_percent = (double)(1 + b11) / (1 + b11 + b2) * 100;
                 data_percent = Math.Round(data_percent, 2);
                 data_percent = Math.Round(data_percent, 3);
                 //计算数据位配置
@@ -280,8 +281,9 @@ namespace CANFD_NET_Pro
                 DB4 = Util.intToBytes(b2);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 //拼配置
-                string str = (double)arbit_db + "kbps" + "(" + arbit_percent + "%),";
-                str = str + (double)data_db + "kbps" + "(" + data_percent + "%),";
+                // Commas part the fields, so a decimal comma of the culture is written as a point.
+                string str = ((double)arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
+                str = str + ((double)data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
                 string param = "60," + arbit_param;
                 param = param + "," + data_param;
                 btxt_baud_c_val.Text = str + "(" + param + ")";
@@ -366,10 +368,10 @@ namespace CANFD_NET_Pro
                     str = str.Replace(")", "");
                     // Removing every parenthesis and splitting on commas must give exactly five
                     // fields: two rate strings, "60", the arbitration hex and the data hex. Only
-                    // fields 3 and 4 are used, and only the field count is checked before they are
-                    // indexed.
+                    // fields 3 and 4 are used; both must hold the four hex bytes read below before
+                    // any register is written.
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5)
+                    if (param.Length != 5 || !Util.IsTimingHex(param[3]) || !Util.IsTimingHex(param[4]))
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;
@@ -486,7 +488,7 @@ namespace CANFD_NET_Pro
                     string str = btxt_baud_c_val.Text.ToString().Replace("(", "");
                     str = str.Replace(")", "");
                     string[] param = str.Split(new char[] { ',' });
-                    if (param.Length != 5)
+                    if (param.Length != 5 || !Util.IsTimingHex(param[3]) || !Util.IsTimingHex(param[4]))
                     {
                         lb_custom_baud_title.Text = UtilParam.langParent.param_149_str;
                         lb_custom_baud_title.ForeColor = Color.Red;
@@ -616,7 +618,7 @@ namespace CANFD_NET_Pro
 
         private void Custom_Baud_frm_Load(object sender, EventArgs e)
         {
-            lb_custom_baud_title.Text = UtilParam.langParent.lb_custom_baud_title;//语言
+            lb_custom_baud_title.Text = cur_can == 1 ? UtilParam.langParent.param_147_str : UtilParam.langParent.lb_custom_baud_title;//语言
             lb_custom_baud_cal.Text = UtilParam.langParent.lb_custom_baud_cal;
             btn_custom_baud_paste.Text = UtilParam.langParent.btn_custom_baud_paste;
             btn_custom_baud_confirm.Text = UtilParam.langParent.btn_custom_baud_confirm;

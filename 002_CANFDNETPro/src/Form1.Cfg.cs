@@ -176,22 +176,14 @@ namespace CANFD_NET_Pro
 
         /// <summary>
         /// 粘贴: the clipboard text goes through Custom_Baud_frm as if pasted and confirmed there,
-        /// into the channel's registers and btxt_cust_show_canN (setCustBaud). What a malformed
-        /// text throws there is shown as param_149_str.
+        /// into the channel's registers and btxt_cust_show_canN (setCustBaud). The error it shows
+        /// for a malformed text goes to the status line.
         /// </summary>
         private void paste_cust_baud(int can)
         {
             using (Custom_Baud_frm frm = new Custom_Baud_frm(this, can))
             {
-                string error;
-                try
-                {
-                    error = frm.confirm_text(Clipboard.GetText());
-                }
-                catch (Exception)
-                {
-                    error = langParent.param_149_str;
-                }
+                string error = frm.confirm_text(Clipboard.GetText());
                 if (error != null)
                 {
                     write_lb_status_delegate(error, Color.Red);

@@ -385,7 +385,7 @@ namespace CANFD_NET_Pro
                 p_about.Location = new Point(820, 5);
 
                 p_commit_update.Location = new Point(22, 3);
-                p_commit_update.Size = new Size(187, 26);
+                p_commit_update.Size = new Size(127, 26);
                 p_tuck.Location = new Point(157, 3);
                 p_tuck.Size = new Size(107, 26);
                 p_import.Location = new Point(266, 3);

@@ -189,9 +189,12 @@ namespace CANFD_NET_Pro
             {
                 this.lb_search_title.Text = UtilParam.langParent.lb_search_title;
                 this.lb_search_scan.Text = UtilParam.langParent.lb_search_scan;
-                // Load fires after the constructor, so this assignment replaces the text the
-                // constructor built.
-                this.lb_search_timit.Text = UtilParam.langParent.lb_search_timit;
+                // Load fires after the constructor, which already built the broadcast search's
+                // text with the current adapter; only the address-list search takes it here.
+                if (UtilParam.search_type != 0)
+                {
+                    this.lb_search_timit.Text = UtilParam.langParent.lb_search_timit;
+                }
                 this.btn_search_stop_scan.Text = UtilParam.langParent.btn_search_stop_scan;
                 
             }

@@ -283,7 +283,8 @@ namespace CANFD_NET_Pro
                                 {
                                     send_pro_cnt = 0;
                                     //step = 下一阶段：STEP_CFG_A_CMD_FIRMWARE
-                                    step = STEP_CFG_A_CMD_FIRMWARE;
+                                    // A file of one packet or less is sent as the last packet at once.
+                                    step = progressBar_upg.Maximum > 1 ? STEP_CFG_A_CMD_FIRMWARE : STEP_CFG_A_CMD_LAST_FIRMWARE;
                                 }
 
 
@@ -702,7 +703,8 @@ namespace CANFD_NET_Pro
             }
 
 
-            return 1;
+            // A reply shorter than 23 bytes passes none of the checks above.
+            return 0;
         }
 
         private void TopBar_MouseDown(object sender, MouseEventArgs e)
@@ -744,6 +746,10 @@ namespace CANFD_NET_Pro
                 {
                     send_d.Abort();
                 }
+            }
+            if (cur_socketUdpClient != null)
+            {
+                cur_socketUdpClient.Close();
             }
             this.Close();
         }
@@ -914,6 +920,10 @@ namespace CANFD_NET_Pro
                     {
                         send_d.Abort();
                     }
+                }
+                if (cur_socketUdpClient != null)
+                {
+                    cur_socketUdpClient.Close();
                 }
                 UtilParam.is_upging = 0;
             }

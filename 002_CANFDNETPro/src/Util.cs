@@ -114,6 +114,15 @@ namespace CANFD_NET_Pro
         }
 
         /// <summary>
+        /// A timing field of the custom baud text ("03800E05"): its first eight characters are
+        /// the four hex bytes BRP low, BRP high with SJW, TSEG1 and TSEG2.
+        /// </summary>
+        public static bool IsTimingHex(string field)
+        {
+            return field.Length >= 8 && IsHexString(field.Substring(0, 8));
+        }
+
+        /// <summary>
         /// 校验和: the low byte of the sum of buf[0] to buf[len - 1].
         /// </summary>
         public static byte SUM_Check(byte[] buf, int len)

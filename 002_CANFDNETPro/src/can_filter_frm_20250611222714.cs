@@ -512,6 +512,11 @@ namespace CANFD_NET_Pro
                     break;
                 }
             }
+            // With no row selected nothing was removed, so the table stays as it is.
+            if (dgv_filter_t.RowCount == filter_update_num)
+            {
+                return;
+            }
 
             //刷新can_filer结构体
             for (int ik = 0; ik < filter_update_num; ik++)
@@ -588,8 +593,8 @@ namespace CANFD_NET_Pro
                 can_p_t = Form1.bOARD_CFG_Union.para.can1;
             }
 
-            // Any exception here is swallowed without a status message, unlike add, delete and
-            // clear.
+            // An exception here, such as from text that is not hex, ends in the same generic
+            // error status as add, delete and clear.
             try
             {
                 // Applies the edit fields to every selected row.
@@ -777,6 +782,8 @@ namespace CANFD_NET_Pro
             }
             catch (Exception e)
             {
+                lb_status.Text = UtilParam.langParent.param_133_str;
+                lb_status.ForeColor = Color.Red;
             }
         }
 
@@ -849,11 +856,14 @@ namespace CANFD_NET_Pro
         private void btn_confirm_Click(object sender, EventArgs e)
         {
             // Confirm writes the current edit fields into the selected row before closing, so any
-            // values left in the fields are applied.
-            set_can_by_update(can_all);
+            // values left in the fields are applied. An edit the update rejects keeps the form
+            // open with its error.
             lb_status.Text = "";
-
-            Close();
+            set_can_by_update(can_all);
+            if (lb_status.Text.Equals(""))
+            {
+                Close();
+            }
         }
 
         private void dgv_filter_t_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -916,7 +926,7 @@ namespace CANFD_NET_Pro
         {
             try
             {
-                lb_filter_title.Text = UtilParam.langParent.lb_filter_title;
+                lb_filter_title.Text = can_all == 1 ? UtilParam.langParent.param_125_str : UtilParam.langParent.lb_filter_title;
                 lb_filter_tyle.Text = UtilParam.langParent.lb_filter_tyle;
                 lb_filter_filterId.Text = UtilParam.langParent.lb_filter_filterId;
                 lb_filter_maskid.Text = UtilParam.langParent.lb_filter_maskid;

@@ -150,10 +150,15 @@ namespace CANFD_NET_Pro.Tests
                 Select(form, 3, 0);
                 panel.btxt_can_local_port_0.Text = "6003";
                 panel.txt_jump_data.Text = "hb3";
+                panel.txt_jump_interval.Text = "7";
+                panel.txt_regiter_data.Text = "rg3";
                 Commit(form, "88888");
                 Assert.Equal(UtilParam.langParent.param_39_str, Ui.Get<Label>(form, "lb_status").Text);
                 Assert.Equal(new[] { 6003, 4001, 4003, 4005 }, new[] { 3, 0, 2, 4 }.Select(i => (int)Stored.net_port_arr[i].local_port));
                 Assert.Equal(new[] { "hb3", "", "" }, new[] { 3, 2, 4 }.Select(i => Text(Stored.net_port_arr[i].nET_HEART.heart_data)));
+                Assert.Equal(new[] { "rg3", "" }, new[] { 3, 0 }.Select(i => Text(Stored.net_port_arr[i].nET_HEART.register_data)));
+                Assert.Equal(7, Stored.net_port_arr[3].nET_HEART.heart_interval);
+                Assert.NotEqual(7, Stored.net_port_arr[0].nET_HEART.heart_interval);
                 Ui.Call(form, "btn_get_info_Click");
                 Assert.Equal(new[] { "6003", "hb3" }, new[] { panel.btxt_can_local_port_0.Text, panel.txt_jump_data.Text });
                 Select(form, 2, 0);
@@ -175,6 +180,8 @@ namespace CANFD_NET_Pro.Tests
                     Ui.Get<TextBox>(dialog, "txt_filter_id").Text = "123";
                     Ui.Get<TextBox>(dialog, "txt_filter_maskid").Text = "7FF";
                     Ui.Call(dialog, "cmb_filter_add_Click");
+                    Ui.Get<DataGridView>(dialog, "dgv_filter_t").ClearSelection();
+                    Ui.Call(dialog, "cmb_filter_del_Click");
                     Ui.Call(dialog, "btn_confirm_Click");
                 });
                 OnDialog<Can_Can_Timer_Frm>(() => Ui.Call(form, "btn_can_timer_set_Click"), dialog =>
@@ -183,7 +190,11 @@ namespace CANFD_NET_Pro.Tests
                     grid.ClearSelection();
                     grid.Rows[2].Selected = true;
                     Ui.Call(dialog, "dgv_timer_data_CellClick", null, null);
-                    Ui.Get<TextBox>(dialog, "txt_zid").Text = "1AB";
+                    Ui.Get<TextBox>(dialog, "txt_zid").Text = "F1AB";
+                    Ui.Get<TextBox>(dialog, "txt_g_c_delay").Text = "70000";
+                    Ui.Call(dialog, "btn_confirm_Click");
+                    Assert.Equal(UtilParam.langParent.param_141_str, Ui.Get<Label>(dialog, "lb_status").Text);
+                    Assert.True(dialog.Visible);
                     Ui.Get<TextBox>(dialog, "txt_g_c_delay").Text = "250";
                     Ui.Call(dialog, "btn_confirm_Click");
                 });

@@ -24,6 +24,11 @@ namespace CANFD_NET_Pro.Tests
                 Assert.Equal("127.0.0.3", grid.Rows[1].Cells[1].Value);
                 Assert.False(Ui.Get<Panel>(form, "p_scan_ing").Visible);
                 Assert.EndsWith("2", Ui.Get<Label>(form, "lb_status").Text);
+                using (Search_frm progress = new Search_frm(form, 0))
+                {
+                    progress.Show();
+                    Assert.EndsWith(UtilParam.langParent.param_3_str + UtilParam.cur_net_info, Ui.Get<Label>(progress, "lb_search_timit").Text);
+                }
                 Devices.Search(form, "127.0.0.3");
                 Assert.Equal(DevProtocol.FAMILY_EIGHT_PORT, UtilParam.rev_DEV_INFO.family);
                 Assert.Equal(new IPEndPoint(IPAddress.Parse("127.0.0.3"), UtilParam.target_port_broadcast), UtilParam.rev_DEV_INFO.rev_remoteEndPoint);

@@ -158,14 +158,18 @@ namespace CANFD_NET_Pro.Tests
             });
         }
 
+        /// <summary>
+        /// Under a culture with a decimal comma, which 333 kbps at 77.78 % needs.
+        /// </summary>
         [Fact]
         public void A_calculator_text_pasted_reaches_the_channel_and_a_malformed_one_is_named()
         {
             Ui.Run(form =>
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 using (CalForm calc = new CalForm(0, 0))
                 {
-                    Ui.Get<NumericUpDown>(calc, "num_cal_arbit").Value = 500;
+                    Ui.Get<NumericUpDown>(calc, "num_cal_arbit").Value = 333;
                     Ui.Get<NumericUpDown>(calc, "num_cal_data").Value = 2000;
                     Ui.Call(calc, "btn_cal_Click");
                     Ui.Call(calc, "btn_cal_copy_Click");
@@ -177,10 +181,20 @@ namespace CANFD_NET_Pro.Tests
                 {
                     Assert.Equal(text, Ui.Get<TextBox>(back, "btxt_baud_c_val").Text);
                 }
-                Assert.StartsWith("500kbps(75%),2000kbps(", text);
+                Assert.StartsWith("333.333kbps(77.78%),2000kbps(", text);
                 Clipboard.SetText("1,2,3,4,5");
                 Ui.Call(form, "btn_baud_can1_zhantie_Click");
                 Assert.Equal(UtilParam.langParent.param_149_str, Text(form, "lb_status"));
+                using (Custom_Baud_frm custom = new Custom_Baud_frm(form, 1))
+                {
+                    Ui.Get<TextBox>(custom, "btxt_baud_c_val").Text = "500kbps(75%),2000kbps(80%),(60,06800E05,0380)";
+                    Ui.Call(custom, "btn_confirm_Click");
+                    Assert.Equal(UtilParam.langParent.param_149_str, Ui.Get<Label>(custom, "lb_custom_baud_title").Text);
+                }
+                using (Custom_Baud_frm back = new Custom_Baud_frm(form, 1))
+                {
+                    Assert.Equal(text, Ui.Get<TextBox>(back, "btxt_baud_c_val").Text);
+                }
             });
         }
 
@@ -213,7 +227,16 @@ namespace CANFD_NET_Pro.Tests
                     GetInfo(form);
                     using (Can_Filter_Frm filter = new Can_Filter_Frm(form, 1))
                     {
+                        filter.Show();
                         AddFilter(filter, "123");
+                        DataGridView rows = Ui.Get<DataGridView>(filter, "dgv_filter_t");
+                        rows.ClearSelection();
+                        Ui.Call(filter, "cmb_filter_del_Click");
+                        rows.Rows[0].Selected = true;
+                        Ui.Get<TextBox>(filter, "txt_filter_id").Text = "800";
+                        Ui.Call(filter, "btn_confirm_Click");
+                        Assert.Equal(UtilParam.langParent.param_131_str, Ui.Get<Label>(filter, "lb_status").Text);
+                        Assert.True(filter.Visible);
                     }
                     Ui.Get<CheckBox>(form, "cb_fliter_en_can1").Checked = true;
                     string baud = "500kbps(75%),2000kbps(80%),(60,06800E05,03800702)";

@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using CANFD_NET_Pro.Component;
@@ -42,8 +46,9 @@ namespace CANFD_NET_Pro.Tests
         }
 
         /// <summary>
-        /// At a loopback address where no device listens, the upgrade command is retried and the
-        /// upgrade ends in the failure text; an empty path is refused before anything is sent.
+        /// At a loopback address where no device listens, or one answers too short, the upgrade
+        /// command is retried and the upgrade ends in the failure text; an empty path is refused
+        /// before anything is sent.
         /// </summary>
         [Fact]
         public void No_device_ends_in_failure_and_an_empty_path_is_refused()
@@ -63,6 +68,26 @@ namespace CANFD_NET_Pro.Tests
                 Ui.Call(upg, "btn_upg_Click");
                 Assert.True(Ui.WaitFor(() => Status(upg).Text == UtilParam.langParent.param_114_str, 30000), Status(upg).Text);
                 Assert.True(Ui.Get<Button>(upg, "btn_upg").Enabled);
+                using (UdpClient shortReplies = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.9"), UtilParam.target_port_broadcast)))
+                {
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            while (true)
+                            {
+                                IPEndPoint from = null;
+                                shortReplies.Receive(ref from);
+                                shortReplies.Send(new byte[10], 10, from);
+                            }
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }) { IsBackground = true }.Start();
+                    Ui.Call(upg, "btn_upg_Click");
+                    Assert.True(Ui.WaitFor(() => Status(upg).Text == UtilParam.langParent.param_114_str, 30000), Status(upg).Text);
+                }
                 upg.Close();
             });
         }

@@ -1568,8 +1568,7 @@ namespace CANFD_NET_Pro.Frm
         /// <summary>
         /// Reads timing text from the clipboard into the read-only display box and, when custom
         /// baud is checked, decodes it into the arbitration and data TSEG1, TSEG2, BRP and SJW
-        /// fields of the current CAN channel. Any exception is swallowed. Fields written before a
-        /// failure stay written, and the later fields keep their old values.
+        /// fields of the current CAN channel. A malformed text changes none of them.
         /// </summary>
         private void btn_can_baud_can0_zhantie_Click(object sender, EventArgs e)
         {
@@ -1593,12 +1592,15 @@ namespace CANFD_NET_Pro.Frm
                     {
                         // Brackets are stripped and the rest is split on commas. The text must
                         // give exactly five fields. Only the fourth and fifth (indexes 3 and 4)
-                        // are decoded, as arbitration and data timing.
+                        // are decoded, as arbitration and data timing, and both must hold the
+                        // four hex bytes read below; otherwise nothing changes and the status
+                        // line names the error.
                         string str = btxt_can_cust_show_can0.Text.ToString().Replace("(", "");
                         str = str.Replace(")", "");
                         string[] strs = str.Split(',');
-                        if (strs.Length != 5)
+                        if (strs.Length != 5 || !Util.IsTimingHex(strs[3]) || !Util.IsTimingHex(strs[4]))
                         {
+                            UtilParam.mainForm.write_lb_status_delegate(UtilParam.langParent.param_149_str, Color.Red);
                             return;
                         }
                         if (strs.Length == 5)
@@ -1608,8 +1610,7 @@ namespace CANFD_NET_Pro.Frm
                             string[] strBrp = Util.SplitByLen(strs[3], 2);
                             // Each timing field is cut into two-character pieces. Pieces 0 and 1
                             // feed BRP, piece 1 also feeds SJW, piece 2 feeds TSEG1 and piece 3
-                            // feeds TSEG2. A field with fewer than four pieces throws here and
-                            // stops the decode.
+                            // feeds TSEG2.
                             byte[] _buf_1 = Util.StrToHexByte(strBrp[2]);
                             byte[] _a = new byte[4];
                             _a[0] = _buf_1[0];

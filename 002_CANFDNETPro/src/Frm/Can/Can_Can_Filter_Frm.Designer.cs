@@ -341,6 +341,11 @@ namespace CANFD_NET_Pro.Frm.Can
                     break;
                 }
             }
+            // With no row selected nothing was removed, so the table stays as it is.
+            if (dgv_filter_t.RowCount == li)
+            {
+                return;
+            }
             for (int i = 0; i < li; i++)
             {
                 if (i < j)
@@ -554,7 +559,8 @@ namespace CANFD_NET_Pro.Frm.Can
             }
             catch (Exception)
             {
-
+                lb_status.Text = UtilParam.langParent.param_133_str;
+                lb_status.ForeColor = Color.Red;
             }
         }
         private void lb_form_close_Click(object sender, EventArgs e)
@@ -619,9 +625,13 @@ namespace CANFD_NET_Pro.Frm.Can
 
         private void btn_confirm_Click(object sender, EventArgs e)
         {
-            set_can_by_update(can_all);
+            // An edit the update rejects keeps the form open with its error.
             lb_status.Text = "";
-            this.Close();
+            set_can_by_update(can_all);
+            if (lb_status.Text.Equals(""))
+            {
+                this.Close();
+            }
         }
 
         private void dgv_filter_t_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -295,9 +295,9 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                         arr.Add("" + UtilParam.can_lit[i]);
                     }
                     cmb_dlc.DataSource = arr;
-                    if (UtilParam.send_dlc_old > 8)
+                    if (UtilParam.send_dlc_group_old > 8)
                     {
-                        UtilParam.send_dlc_old = 8;
+                        UtilParam.send_dlc_group_old = 8;
                     }
 
                     cmb_dlc.Text = "" + UtilParam.send_dlc_group_old;
@@ -331,10 +331,17 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
         }
         private void btn_confirm_Click(object sender, EventArgs e)
         {
-            // Saves the selected row, then closes whether or not the save ended with an error in
-            // lb_status.
+            // Saves the selected row and closes; an error in lb_status keeps the form open. An
+            // empty data box is saved as 0, as a second modify click would save it.
+            if (txt_data_z.Text.Equals(""))
+            {
+                txt_data_z.Text = 0 + "";
+            }
             btn_modify_Click(null, null);
-            this.Close();
+            if (lb_status.Text.Equals(""))
+            {
+                this.Close();
+            }
         }
 
         private void btn_add_Click(object sender, EventArgs e)
@@ -434,11 +441,9 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 new_timer.channel = (byte)Convert.ToInt32(com_channel.Text);
 
                 int index = selectIndex;
-                // The channel goes into the shared table at once, before the checks that follow.
-                // An early return further down keeps this channel stored while the other fields of
-                // the entry stay as they were. Grid cells written before such a return also keep
-                // their new text.
-                Form1.bOARD_CFG_Union_Can.para.cAN_TIMER_TABLE_T.can_timers[selectIndex].channel = new_timer.channel;
+                // The channel reaches the shared table with the whole entry at the end, so an
+                // early return further down leaves the entry as it was. Grid cells written before
+                // such a return keep their new text.
                 dgv_timer_data.Rows[index].Cells[1].Value = new_timer.channel;
 
 
@@ -484,9 +489,9 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 }
                 fixed_data = fixed_data.PadLeft(8, '0');
                 byte[] fixed_datas = Util.StrToHexByte(fixed_data);
-                // Joins the four parsed bytes big-endian. For input "1ABC", the text is padded to
-                // "00001ABC", parsed as 00 00 1A BC, and gives 0x1ABC.
-                new_timer.id = (((uint)fixed_datas[0]) << 24) + (((uint)fixed_datas[1]) << 16) + (((uint)fixed_datas[2]) << 8) + fixed_datas[3];
+                // The ID as masked above to the frame type's 11 or 29 bits: "FABC" as a standard
+                // frame gives 0x2BC.
+                new_timer.id = zid;
                 // The grid shows the parsed value rather than the raw text, padded to an even
                 // digit count. Input "1" shows as "01", and 0x123 shows as "0123".
                 fixed_data = new_timer.id.ToString("X");

@@ -75,9 +75,12 @@ namespace CANFD_NET_Pro.Frm.Can
                 str = str.PadLeft(8, '0');
                 byte[] cache = Util.StrToHexByte(str);
                 Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].transmitInfo.can_id = Util.bytesTouInt2(cache, 0);
+                lb_status.Text = "";
             }
             catch (Exception)
             {
+                lb_status.Text = UtilParam.langParent.param_133_str;
+                lb_status.ForeColor = System.Drawing.Color.Red;
             }
         }
 
@@ -87,9 +90,12 @@ namespace CANFD_NET_Pro.Frm.Can
             {
                 byte k = Convert.ToByte(txt_can_length.Text);
                 Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].transmitInfo.len = k;
+                lb_status.Text = "";
             }
             catch (Exception)
             {
+                lb_status.Text = UtilParam.langParent.param_140_str;
+                lb_status.ForeColor = System.Drawing.Color.Red;
             }
         }
 
