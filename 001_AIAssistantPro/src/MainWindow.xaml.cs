@@ -149,8 +149,9 @@ namespace AI_Assistant_Pro
             try
             {
                 // The 144 subtracted appears to cover the 40-pixel title row plus margins and the
-                // editor's own controls. For a 720-pixel window the editor is 576 high.
-                showCode.Height = this.Height - 144;
+                // editor's own controls. For a 720-pixel window the editor is 576 high. ActualHeight
+                // is the maximized height too, where Height keeps the restored one.
+                showCode.Height = this.ActualHeight - 144;
             }
             catch (Exception)
             {
@@ -757,6 +758,9 @@ namespace AI_Assistant_Pro
                         if (!Common.UtilParam.initParamStr.Equals(""))
                         {
                             // 启动软件代码
+                            // The poll's countdown; a failed write sets it below zero, which skips
+                            // the wait and reports the update as failed.
+                            var startTime = 20;
                             try
                             {
                                 var input = str_code;
@@ -776,6 +780,7 @@ namespace AI_Assistant_Pro
                             catch (Exception ex)
                             {
                                 Console.WriteLine("写入失败：" + ex.Message);
+                                startTime = -1;
                             }
 
                             AddAiMessage(AI_Assistant_Pro.Common.UtilParam.lang.param_4_str);
@@ -783,7 +788,6 @@ namespace AI_Assistant_Pro
                             // byte never clears, the loop exits once startTime reaches -1, which
                             // is about 21 seconds. A status read of zero length, or a byte of 0,
                             // ends the wait early.
-                            var startTime = 20;
                             while (true)
                             {
                                 var status_data = Common.UtilParam._sharedStatusMemory.Read();
@@ -810,9 +814,9 @@ namespace AI_Assistant_Pro
                                 showCode.CodeContent = str_code;
                             }));
 
-                            // A negative startTime can only mean the wait timed out. The byte is
-                            // reset to 0 so a late host does not run stale code, and the timeout
-                            // message is shown.
+                            // A negative startTime means the wait timed out or the write failed.
+                            // The byte is reset to 0 so a late host does not run stale code, and
+                            // the failure message is shown.
                             if (startTime < 0)
                             {
                                 var status_data_temp = Common.UtilParam._sharedStatusMemory.Read();
@@ -884,13 +888,14 @@ namespace AI_Assistant_Pro
                     btn_Stop.Visibility = Visibility.Collapsed;
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // An aborted request reaches this catch through the exception thrown by Abort. The
-                // stop message is added here as well, but the Stop handler has already added one.
-                if (Common.UtilParam.create_status == 2)
+                // An aborted request reaches this catch through the exception thrown by Abort, and
+                // the Stop handler has already shown the stop message. Any other failure, such as a
+                // network error or a reply without output, is shown here.
+                if (Common.UtilParam.create_status != 2)
                 {
-                    AddAiMessage(AI_Assistant_Pro.Common.UtilParam.lang.param_3_str);
+                    AddAiMessage(AI_Assistant_Pro.Common.UtilParam.lang.param_8_str + ex.Message);
                 }
 
                 HideLoadingIndicator();
@@ -1011,11 +1016,12 @@ namespace AI_Assistant_Pro
                 {
                     double left = 0;
                     double top = 0;
-                    // When the window is maximized, Left is not used and the debug window is
-                    // centred from x 0. Top is always 0 here.
+                    // When the window is maximized, Left and Top are not used and the debug window
+                    // is placed from the screen's corner.
                     if (this.WindowState != System.Windows.WindowState.Maximized)
                     {
                         left = this.Left;
+                        top = this.Top;
                     }
                     // The debug log is reset on each open. countLine is zeroed together with the
                     // blocks so that line numbering restarts.
