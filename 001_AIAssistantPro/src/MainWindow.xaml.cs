@@ -844,8 +844,8 @@ namespace AI_Assistant_Pro
 
                         // This skips past the 7-character closing tag: end_index + 6 + 1 is
                         // end_index + 7. When the closing tag was missing, end_index equals the
-                        // length, so this Substring throws. The catch below then ends the request.
-                        str = str.Substring(end_index + 6 + 1);
+                        // length and nothing is left, so the request ends as complete.
+                        str = end_index < str.Length ? str.Substring(end_index + 6 + 1) : "";
                         Console.WriteLine(1);
                     }
                     else
