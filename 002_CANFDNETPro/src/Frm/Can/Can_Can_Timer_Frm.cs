@@ -482,19 +482,12 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 }
 
 
-                String fixed_data = txt_zid.Text.Replace(" ", "").Trim();
-                if (fixed_data.Equals(""))
-                {
-                    fixed_data = "0";
-                }
-                fixed_data = fixed_data.PadLeft(8, '0');
-                byte[] fixed_datas = Util.StrToHexByte(fixed_data);
                 // The ID as masked above to the frame type's 11 or 29 bits: "FABC" as a standard
                 // frame gives 0x2BC.
                 new_timer.id = zid;
                 // The grid shows the parsed value rather than the raw text, padded to an even
                 // digit count. Input "1" shows as "01", and 0x123 shows as "0123".
-                fixed_data = new_timer.id.ToString("X");
+                String fixed_data = new_timer.id.ToString("X");
                 if (fixed_data.Length % 2 != 0)
                 {
                     fixed_data = fixed_data.PadLeft(fixed_data.Length + 1, '0');
