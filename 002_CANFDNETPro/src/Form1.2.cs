@@ -300,7 +300,7 @@ namespace CANFD_NET_Pro
             p_attr_head.Controls.Add(lb_h_attr);
             p_attr_head.Location = new Point(0, 0);
             p_attr_head.Name = "p_attr_head";
-            p_attr_head.Size = new Size(518, WM_ACTIVATEAPP);
+            p_attr_head.Size = new Size(518, 28);
             p_attr_head.TabIndex = 0;
             // 
             // lb_h_attr_val
@@ -905,7 +905,7 @@ namespace CANFD_NET_Pro
             lb_title_pwd_c.ForeColor = SystemColors.ButtonHighlight;
             lb_title_pwd_c.Location = new Point(12, 4);
             lb_title_pwd_c.Name = "lb_title_pwd_c";
-            lb_title_pwd_c.Size = new Size(WM_NCHITTEST, 21);
+            lb_title_pwd_c.Size = new Size(132, 21);
             lb_title_pwd_c.TabIndex = 3;
             lb_title_pwd_c.Text = "密码确认";
             lb_title_pwd_c.TextAlign = ContentAlignment.MiddleLeft;
@@ -1108,7 +1108,7 @@ namespace CANFD_NET_Pro
             panel2.Controls.Add(lb_ncan_baseinfo_attr_h);
             panel2.Location = new Point(3, 2);
             panel2.Name = "panel2";
-            panel2.Size = new Size(518, WM_ACTIVATEAPP);
+            panel2.Size = new Size(518, 28);
             panel2.TabIndex = 0;
             // 
             // lb_ncan_baseinfo_attr_v

@@ -118,7 +118,7 @@ namespace CANFD_NET_Pro
             this.panel127.Controls.Add(this.lb_ncan_intelnet_attr_h);
             this.panel127.Location = new System.Drawing.Point(4, 3);
             this.panel127.Name = "panel127";
-            this.panel127.Size = new System.Drawing.Size(518,WM_ACTIVATEAPP);
+            this.panel127.Size = new System.Drawing.Size(518, 28);
             this.panel127.TabIndex = 1;
             // 
             // lb_ncan_intelnet_attr_val
@@ -653,7 +653,7 @@ namespace CANFD_NET_Pro
             // btn_sel_set_script
             // 
             this.btn_sel_set_script.Font = new Font("微软雅黑", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_sel_set_script.Location = new System.Drawing.Point(10,WM_ACTIVATEAPP);
+            this.btn_sel_set_script.Location = new System.Drawing.Point(10, 28);
             this.btn_sel_set_script.Name = "btn_sel_set_script";
             this.btn_sel_set_script.Size = new System.Drawing.Size(124, 30);
             this.btn_sel_set_script.TabIndex = 0;
@@ -664,7 +664,7 @@ namespace CANFD_NET_Pro
             // btn_create_script
             // 
             this.btn_create_script.Font = new Font("微软雅黑",9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_create_script.Location = new System.Drawing.Point(140, WM_ACTIVATEAPP);
+            this.btn_create_script.Location = new System.Drawing.Point(140, 28);
             this.btn_create_script.Name = "btn_create_script";
             this.btn_create_script.Size = new System.Drawing.Size(97, 30);
             this.btn_create_script.TabIndex = 0;
@@ -769,7 +769,7 @@ namespace CANFD_NET_Pro
             // 
             this.lb_ncan_head_data.AutoSize = true;
             this.lb_ncan_head_data.Font = new Font("微软雅黑", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.lb_ncan_head_data.Location = new System.Drawing.Point(WM_NCPAINT, 22);
+            this.lb_ncan_head_data.Location = new System.Drawing.Point(133, 22);
             this.lb_ncan_head_data.Name = "lb_ncan_head_data";
             this.lb_ncan_head_data.Size = new System.Drawing.Size(56, 17);
             this.lb_ncan_head_data.TabIndex = 2;
@@ -820,7 +820,7 @@ namespace CANFD_NET_Pro
             // 
             this.lb_ncan_end_data.AutoSize = true;
             this.lb_ncan_end_data.Font = new Font("微软雅黑", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.lb_ncan_end_data.Location = new System.Drawing.Point(WM_NCPAINT, 24);
+            this.lb_ncan_end_data.Location = new System.Drawing.Point(133, 24);
             this.lb_ncan_end_data.Name = "lb_ncan_end_data";
             this.lb_ncan_end_data.Size = new System.Drawing.Size(56, 17);
             this.lb_ncan_end_data.TabIndex = 2;

@@ -279,7 +279,7 @@ namespace CANFD_NET_Pro
             fcom_eth_mode2.Items.AddRange(new object[] { "TCP_SERVER", "TCP_CLIENT", "UDP" });
             fcom_eth_mode2.Location = new Point(73, 3);
             fcom_eth_mode2.Name = "fcom_eth_mode2";
-            fcom_eth_mode2.Size = new Size(WM_NCPAINT, 24);
+            fcom_eth_mode2.Size = new Size(133, 24);
             fcom_eth_mode2.TabIndex = 1;
             fcom_eth_mode2.SelectedIndexChanged += new EventHandler(fcom_eth_mode2_SelectedIndexChanged);
             fcom_eth_mode2.Click += new EventHandler(fcom_eth_mode_Click);

@@ -399,7 +399,7 @@ namespace CANFD_NET_Pro
                 // Both layouts pass the same height argument, so only the adapter list's position
                 // and width change. It is x 200 and width 500 in English, against x 130 and width
                 // 560 in Chinese.
-                cmb_bind_net_card.Size = new Size(500, WM_ACTIVATEAPP);
+                cmb_bind_net_card.Size = new Size(500, 28);
 
                 p_notes.Location = new Point(904, 6);
 
@@ -438,7 +438,7 @@ namespace CANFD_NET_Pro
                 p_export.Size = new Size(88, 26);
 
                 cmb_bind_net_card.Location = new Point(130, 42);
-                cmb_bind_net_card.Size = new Size(560, WM_ACTIVATEAPP);
+                cmb_bind_net_card.Size = new Size(560, 28);
             }
         }
 
