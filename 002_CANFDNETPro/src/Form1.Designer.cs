@@ -25,16 +25,16 @@ namespace CANFD_NET_Pro
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
-        /// The method is cut into six parts; they run in this order.
+        /// The method is cut into six parts by what they lay out; they run in this order.
         /// </summary>
         private void InitializeComponent()
         {
-            InitializeComponentPart1();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeToolbar();
+            InitializeTwoChannelFrame();
+            InitializeTwoChannelSections();
+            InitializeInfoRowsAndPopups();
+            InitializeSettingsPages();
+            InitializeBoxesAndResume();
         }
 
         #endregion

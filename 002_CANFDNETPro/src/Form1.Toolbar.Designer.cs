@@ -3,10 +3,10 @@ namespace CANFD_NET_Pro
     partial class Form1
     {
         /// <summary>
-        /// Creates every control, suspends the containers until Part6 resumes them, and lays out
-        /// the toolbar with the adapter row and the device list.
+        /// Creates every control, suspends the containers until InitializeBoxesAndResume resumes them,
+        /// and lays out the toolbar with the adapter row and the device list.
         /// </summary>
-        private void InitializeComponentPart1()
+        private void InitializeToolbar()
         {
             this.components = new System.ComponentModel.Container();
             this.button3 = new System.Windows.Forms.Button();

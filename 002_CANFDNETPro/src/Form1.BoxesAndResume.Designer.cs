@@ -10,7 +10,7 @@ namespace CANFD_NET_Pro
         /// <summary>
         /// Resumes each panel's layout only after all controls are configured and added.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeBoxesAndResume()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             btxtbox_load_rate_report_cycle_can1.BorderStyle = BorderStyle.None;

@@ -2,7 +2,7 @@ namespace CANFD_NET_Pro
 {
     partial class Form1
     {
-        private void InitializeComponentPart3()
+        private void InitializeTwoChannelSections()
         {
             this.btn_timer_report_can0.Location = new System.Drawing.Point(26, 2);
             this.btn_timer_report_can0.Name = "btn_timer_report_can0";

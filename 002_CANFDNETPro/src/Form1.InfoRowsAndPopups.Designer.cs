@@ -11,7 +11,7 @@ namespace CANFD_NET_Pro
         /// <summary>
         /// Lays out info rows and the scan and password panels, which start hidden.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeInfoRowsAndPopups()
         {
             panel20.BackColor = System.Drawing.SystemColors.ButtonFace;
             panel20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

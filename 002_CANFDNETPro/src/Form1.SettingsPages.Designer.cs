@@ -19,7 +19,7 @@ namespace CANFD_NET_Pro
         /// Lays out the settings pages; each Ethernet row pairs a left name panel with a right
         /// value panel.
         /// </summary>
-        void InitializeComponentPart5() {
+        void InitializeSettingsPages() {
             this.panel97.BorderStyle = BorderStyle.FixedSingle;
             this.panel97.Controls.Add(this.lb_can_soft_ver);
             this.panel97.Location = new System.Drawing.Point(259, 59);
