@@ -1,17 +1,11 @@
-using CANFD_NET_Pro.Properties;
 using System;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using System.Net.NetworkInformation;
-using static CANFD_NET_Pro.UtilParam;
 using CANFD_NET_Pro.entity;
 
 namespace CANFD_NET_Pro
@@ -20,8 +14,6 @@ namespace CANFD_NET_Pro
     {
         private Point downPoint;
 
-        private int recv_flag = 0;
-        private int try_baud_cnt = 0;
 
 
 
@@ -32,7 +24,6 @@ namespace CANFD_NET_Pro
         private byte[] send_data = new byte[1024];
         private byte[] binchar;
 
-        private int usb_recv_len = 0;
         /// <summary>
         /// Holds the last accepted reply; the checksum step reads bytes 4 to 7 from it.
         /// </summary>
@@ -57,17 +48,11 @@ namespace CANFD_NET_Pro
         private byte step = STEP_CFG_A_UPDATE;
         private UInt16 firm_cur_num = 0;
         private int firm_sum = 0;
-        private int num = 0;
-        private int pg_cnt = 0;
 
         private int send_pro_cnt = 0;
 
-        Byte[] sum_old_arr = new byte[1024];
-
         private byte sum_cnt = 0;
         private UInt32 sum_cnt_int = 0;
-
-        private int upg_faile_ping = 0;
 
         //升级部分
         public Upg_frm(Form1  cur_parent_form_temp)
@@ -148,7 +133,7 @@ namespace CANFD_NET_Pro
             //升级指令
             send_data[0] = 104;
             send_data[1] = 58;
-            send_data[2] = 87;
+            send_data[2] = DevProtocol.WRITE;
             send_data[3] = STEP_CFG_A_UPDATE;
             send_data[20] = 0;
             send_data[21] = 69;
@@ -204,8 +189,7 @@ namespace CANFD_NET_Pro
                             sum_cnt = 0;
                             sum_cnt_int = 0;
                             {
-                                num = 0;
-                                send_data[2] = 87;
+                                send_data[2] = DevProtocol.WRITE;
                                 send_data[3] = STEP_CFG_A_UPDATE;
                                 send_data[20] = Util.SUM_Check(send_data, 20);
                                 if (Send_Data(send_data, 23) == 0)
@@ -250,8 +234,7 @@ namespace CANFD_NET_Pro
                         //握手
                         case STEP_CFG_A_CMD_HAND_SHAKE:
                             {
-                                num = 0;
-                                send_data[2] = 87;
+                                send_data[2] = DevProtocol.WRITE;
                                 send_data[3] = STEP_CFG_A_CMD_HAND_SHAKE;
 
                                 send_data[20] = Util.SUM_Check(send_data, 20);
@@ -293,7 +276,7 @@ namespace CANFD_NET_Pro
                         //发送升级固件
                         case STEP_CFG_A_CMD_FIRMWARE:
                             {
-                                send_data[2] = 87;
+                                send_data[2] = DevProtocol.WRITE;
                                 send_data[3] = STEP_CFG_A_CMD_FIRMWARE;
                                 send_data[4] = (byte)firm_cur_num;
                                 send_data[5] = (byte)(firm_cur_num >> 8);
@@ -313,7 +296,6 @@ namespace CANFD_NET_Pro
                                 send_data[(int)UtilParam.package_size + 9 - 2] = 69;
                                 send_data[(int)UtilParam.package_size + 9 - 1] = 46;
 
-                                num = 0;
                                 if (Send_Data(send_data, (int)UtilParam.package_size + 9) == 0)
                                 {
                                     if (send_pro_cnt >= 5)
@@ -366,7 +348,7 @@ namespace CANFD_NET_Pro
                         //发送最后一包升级固件
                         case STEP_CFG_A_CMD_LAST_FIRMWARE:
                             {
-                                send_data[2] = 87;
+                                send_data[2] = DevProtocol.WRITE;
                                 send_data[3] = STEP_CFG_A_CMD_LAST_FIRMWARE;
                                 send_data[4] = (byte)firm_cur_num;
                                 send_data[5] = (byte)(firm_cur_num >> 8);
@@ -378,8 +360,6 @@ namespace CANFD_NET_Pro
                                     if ((firm_cur_num * (int)UtilParam.package_size + j) >= binchar.Length)
                                     {
                                         send_data[6 + j] = 0;
-                                        sum_cnt = sum_cnt;
-                                        sum_cnt_int = sum_cnt_int;
                                     }
                                     else
                                     {
@@ -423,7 +403,7 @@ namespace CANFD_NET_Pro
                         //获取固件校验和
                         case STEP_CFG_A_CMD_FIRMWARE_SUM:
                             {
-                                send_data[2] = 82;
+                                send_data[2] = DevProtocol.READ;
                                 send_data[3] = STEP_CFG_A_CMD_FIRMWARE_SUM;
                                 send_data[20] = Util.SUM_Check(send_data, 20);
                                 // Bytes 21 and 22 are written again here because the firmware
@@ -488,7 +468,7 @@ namespace CANFD_NET_Pro
                         //获取固件状态
                         case STEP_CFG_A_CMD_FIRMWARE_STATUS:
                             {
-                                send_data[2] = 87;
+                                send_data[2] = DevProtocol.WRITE;
                                 send_data[3] = STEP_CFG_A_CMD_FIRMWARE_STATUS;
                                 send_data[4] = 0x1;
                                 send_data[20] = Util.SUM_Check(send_data, 20);
@@ -554,7 +534,6 @@ namespace CANFD_NET_Pro
             // exception.
             try
             {
-                recv_flag = 0;
                 //发送报文
                 if (UtilParam.rev_DEV_INFO == null)
                 {
@@ -568,8 +547,7 @@ namespace CANFD_NET_Pro
 
                 // Every frame is preceded by a ping with a 1000 ms timeout. An unreachable device
                 // counts as a failed attempt and nothing is sent.
-                int flag = Util.ping_ip(UtilParam.upg_ipaddress, 1000);
-                if (flag == 0)
+                if (Util.ping_ip(UtilParam.upg_ipaddress, 1000) == 0)
                 {
                     return 0;
                 }
@@ -645,7 +623,7 @@ namespace CANFD_NET_Pro
                                 for(int j=0;j< recvBytes.Length-3; j++)
                                 {
                                     if(usb_recv_frame[j] == 104 && usb_recv_frame[j + 1] == 58 
-                                        && usb_recv_frame[j + 2] == 90 && usb_recv_frame[j + 3] == STEP_CFG_A_UPDATE)
+                                        && usb_recv_frame[j + 2] == DevProtocol.REPLY && usb_recv_frame[j + 3] == STEP_CFG_A_UPDATE)
                                     {
                                         hand_flag = true;
                                         break;
@@ -653,7 +631,6 @@ namespace CANFD_NET_Pro
                                 }
                                 if (!hand_flag)
                                 {
-                                    recv_flag = 0;
                                     return 0;
                                 }   
                                 
@@ -661,7 +638,6 @@ namespace CANFD_NET_Pro
                             // A reply carrying a different step code counts as a failed attempt.
                             if (usb_recv_frame[3] != step)
                             {
-                                recv_flag = 0;
                                 return 0;
 
                             }
@@ -676,12 +652,10 @@ namespace CANFD_NET_Pro
                                 if (usb_recv_frame[4] != (byte)(firm_cur_num + 1) ||
                                     usb_recv_frame[5] != (byte)((firm_cur_num + 1) >> 8))
                                 {
-                                    recv_flag = 0;
                                     return 0;
                                 }
                             }
 
-                            recv_flag = 1;
                             return 1;
 
                         }
@@ -837,7 +811,6 @@ namespace CANFD_NET_Pro
                 lb_upg_statu.ForeColor = Color.Red;
                 return;
             }
-            upg_faile_ping = 0;
             progressBar_upg2.pForegroundColor = Color.Green;
             txt_focus.Select();
             txt_focus.Focus();
@@ -850,7 +823,6 @@ namespace CANFD_NET_Pro
             lb_upg_statu.ForeColor = Color.Blue;
             btn_upg.Enabled = false;
             btn_stop.Enabled = true;
-            pg_cnt = 0;
 
             {
                 FileStream stream;
@@ -943,8 +915,8 @@ namespace CANFD_NET_Pro
         {
             // Centre horizontally over the parent and place the form 150 px below the parent's
             // top. A parent at X 100 that is 800 wide, with this form 480 wide, gives X 260.
-            int fff = this.cur_parent_form.Location.X + (this.cur_parent_form.Size.Width / 2 - this.Size.Width / 2);
-            this.Location = new System.Drawing.Point(fff, this.cur_parent_form.Location.Y + 150);
+            int x = this.cur_parent_form.Location.X + (this.cur_parent_form.Size.Width / 2 - this.Size.Width / 2);
+            this.Location = new System.Drawing.Point(x, this.cur_parent_form.Location.Y + 150);
 
             this.lb_upg_title.Text = UtilParam.langParent.lb_upg_title;
             this.lb_upg_ip_addr.Text = UtilParam.langParent.lb_upg_ip_addr;
