@@ -47,12 +47,12 @@ namespace CANFD_NET_Pro
             double best = double.MaxValue;
             for (int b = 1; b <= 1023; b++)
             {
-                int n = (int)Math.Round((double)60 * 1000 / b / kbps);
+                int n = (int)Math.Round(60.0 * 1000 / b / kbps);
                 if (n < 5 || n > 25)
                 {
                     continue;
                 }
-                double err = Math.Abs((double)60 * 1000 / b / n - kbps);
+                double err = Math.Abs(60.0 * 1000 / b / n - kbps);
                 if (err < best)
                 {
                     best = err;
@@ -67,18 +67,18 @@ namespace CANFD_NET_Pro
             int tseg1 = (int)Math.Ceiling(len * 0.75) - sjw;
             int tseg2 = len - sjw - tseg1;
 
-            double db = Math.Floor((double)60 * 1000 * 1000 / brp / len) / 1000;
+            double db = Math.Floor(60.0 * 1000 * 1000 / brp / len) / 1000;
             double percent = Math.Round((double)(sjw + tseg1) / len * 100, 2);
             str = (db + "kbps" + "(" + percent + "%)").Replace(',', '.') + ",";
 
             // The SJW length goes into set_bit positions 8 down to 3 of the second BRP byte, its
             // lowest bit first, as getCustBaud packs it.
-            byte[] b4 = Util.intToBytes(brp);
+            byte[] brp_bytes = Util.intToBytes(brp);
             for (int i = 0; i < 6; i++)
             {
-                b4[1] = Util.set_bit(b4[1], 8 - i, ((sjw >> i) & 1) == 1);
+                brp_bytes[1] = Util.set_bit(brp_bytes[1], 8 - i, ((sjw >> i) & 1) == 1);
             }
-            byte[] cfg = new byte[] { b4[0], b4[1], (byte)tseg1, (byte)tseg2 };
+            byte[] cfg = new byte[] { brp_bytes[0], brp_bytes[1], (byte)tseg1, (byte)tseg2 };
             param = Util.ByteToHexStr(cfg, 4);
         }
 

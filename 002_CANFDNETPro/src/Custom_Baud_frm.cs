@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -106,49 +105,48 @@ namespace CANFD_NET_Pro
                 // TSEG1, TSEG2 and SJW are stored one less than their length in quanta. The byte
                 // is read zero-extended, so 0x00 gives 1 and 0xFF gives 256. BRP, below, is used
                 // as stored.
-                int a1 = BitConverter.ToUInt16(b1, 0); a1 += 1;
+                int arbit_tseg1_len = BitConverter.ToUInt16(b1, 0); arbit_tseg1_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG2; b1[1] = 0x00;
-                int a2 = BitConverter.ToUInt16(b1, 0); a2 += 1;
+                int arbit_tseg2_len = BitConverter.ToUInt16(b1, 0); arbit_tseg2_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can0.baud.arbit_SJW; b1[1] = 0x00;
-                int a3 = BitConverter.ToUInt16(b1, 0); a3 += 1;
+                int arbit_sjw_len = BitConverter.ToUInt16(b1, 0); arbit_sjw_len += 1;
 
-                int a4 = Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP; a4 = a4 - 1 + 1;
+                int arbit_brp = Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP;
 
                 //数据段长度
                 b1[0] = Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG1; b1[1] = 0x00;
-                int b11 = BitConverter.ToUInt16(b1, 0); b11 += 1;
+                int data_tseg1_len = BitConverter.ToUInt16(b1, 0); data_tseg1_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG2; b1[1] = 0x00;
-                int b2 = BitConverter.ToUInt16(b1, 0); b2 += 1;
+                int data_tseg2_len = BitConverter.ToUInt16(b1, 0); data_tseg2_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can0.baud.data_SJW; b1[1] = 0x00;
-                int b3 = BitConverter.ToUInt16(b1, 0); b3 += 1;
-                int b4 = Form1.bOARD_CFG_Union.para.can0.baud.data_BRP; b4 = b4 - 1 + 1;
+                int data_sjw_len = BitConverter.ToUInt16(b1, 0); data_sjw_len += 1;
+                int data_brp = Form1.bOARD_CFG_Union.para.can0.baud.data_BRP;
 
                 //仲裁波特率
                 // A bit is the one-quantum sync segment plus the TSEG1 and TSEG2 lengths; SJW
                 // only packs into the hex below.
-                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (1 + a1 + a2);
+                double arbit_db = 60.0 * 1000 * 1000 / arbit_brp / (1 + arbit_tseg1_len + arbit_tseg2_len);
                 // Truncated to whole bit/s, then shown in kbps with up to three decimals. For
                 // example, 60,000,000 / 7 / 20 = 428,571.43 becomes 428571 and is shown as
                 // 428.571.
                 arbit_db = (Math.Floor(arbit_db));
                 arbit_db = arbit_db / 1000;
-                double arbit_percent = (double)(1 + a1) / (1 + a1 + a2) * 100;
+                double arbit_percent = (double)(1 + arbit_tseg1_len) / (1 + arbit_tseg1_len + arbit_tseg2_len) * 100;
                 arbit_percent = Math.Round(arbit_percent, 2);
-                arbit_percent = Math.Round(arbit_percent, 3);
                 //计算仲裁位配置
                 string arbit_param = "";
-                byte[] HIG = Util.intToBytes(a3); //再同步长度
-                byte[] data404 = Util.intToBytes(a4);
+                byte[] arbit_sjw_bytes = Util.intToBytes(arbit_sjw_len); //再同步长度
+                byte[] data404 = Util.intToBytes(arbit_brp);
                 // Packs the SJW length into bits 3 to 8 (in set_bit's numbering) of the second BRP
                 // byte, taking its bits through bit_get[0] to [5]. btn_confirm_Click clears those
                 // same bits to recover BRP and reads them back into SJW, so the two bit mappings
                 // must stay in step.
-                data404[1] = Util.set_bit(data404[1], 8, (HIG[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 7, (HIG[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 6, (HIG[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 5, (HIG[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 4, (HIG[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 3, (HIG[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
+                data404[1] = Util.set_bit(data404[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                data404[1] = Util.set_bit(data404[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                data404[1] = Util.set_bit(data404[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                data404[1] = Util.set_bit(data404[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                data404[1] = Util.set_bit(data404[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                data404[1] = Util.set_bit(data404[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
                 // Each field is padded to two hex digits because btn_confirm_Click cuts the string
                 // every two characters. The four fields are a BRP byte, then the second BRP byte
                 // with SJW merged in, then the TSEG1 and TSEG2 lengths. These are lengths, not the
@@ -157,40 +155,39 @@ namespace CANFD_NET_Pro
                 byte[] data404_1 = new byte[1];
                 data404_1[0] = data404[1];
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404_1, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(a1);
+                data404 = Util.intToBytes(arbit_tseg1_len);
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(a2);
+                data404 = Util.intToBytes(arbit_tseg2_len);
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
 
                 //数据波特率
-                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (1 + b11 + b2);
+                double data_db = 60.0 * 1000 * 1000 / data_brp / (1 + data_tseg1_len + data_tseg2_len);
                 data_db = (Math.Floor(data_db));
                 data_db = data_db / 1000;
-                double data_percent = (double)(1 + b11) / (1 + b11 + b2) * 100;
+                double data_percent = (double)(1 + data_tseg1_len) / (1 + data_tseg1_len + data_tseg2_len) * 100;
                 data_percent = Math.Round(data_percent, 2);
-                data_percent = Math.Round(data_percent, 3);
                 //计算数据位配置
                 string data_param = "";
-                byte[] DHIG = Util.intToBytes(b3); //再同步长度
-                byte[] DB4 = Util.intToBytes(b4);
-                DB4[1] = Util.set_bit(DB4[1], 8, (DHIG[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 7, (DHIG[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 6, (DHIG[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 5, (DHIG[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 4, (DHIG[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 3, (DHIG[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
+                byte[] data_sjw_bytes = Util.intToBytes(data_sjw_len); //再同步长度
+                byte[] DB4 = Util.intToBytes(data_brp);
+                DB4[1] = Util.set_bit(DB4[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                DB4[1] = Util.set_bit(DB4[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                DB4[1] = Util.set_bit(DB4[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                DB4[1] = Util.set_bit(DB4[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                DB4[1] = Util.set_bit(DB4[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                DB4[1] = Util.set_bit(DB4[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 byte[] DB4_1 = new byte[1];
                 DB4_1[0] = DB4[1];
                 data_param = data_param + (Util.ByteToHexStr(DB4_1, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(b11);
+                DB4 = Util.intToBytes(data_tseg1_len);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(b2);
+                DB4 = Util.intToBytes(data_tseg2_len);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 //拼配置
                 // Commas part the fields, so a decimal comma of the culture is written as a point.
-                string str = ((double)arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
-                str = str + ((double)data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
+                string str = (arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
+                str = str + (data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
                 // This "60" matches the 60 used as numerator above. btn_confirm_Click reads back
                 // neither it nor the two rate strings.
                 string param = "60," + arbit_param;
@@ -212,78 +209,76 @@ namespace CANFD_NET_Pro
                 }
                 //仲裁长度
                 byte[] b1 = new byte[2]; b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG1; b1[1] = 0x00;
-                int a1 = BitConverter.ToUInt16(b1, 0); a1 += 1;
+                int arbit_tseg1_len = BitConverter.ToUInt16(b1, 0); arbit_tseg1_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG2; b1[1] = 0x00;
-                int a2 = BitConverter.ToUInt16(b1, 0); a2 += 1;
+                int arbit_tseg2_len = BitConverter.ToUInt16(b1, 0); arbit_tseg2_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.arbit_SJW; b1[1] = 0x00;
-                int a3 = BitConverter.ToUInt16(b1, 0); a3 += 1;
+                int arbit_sjw_len = BitConverter.ToUInt16(b1, 0); arbit_sjw_len += 1;
 
-                int a4 = Form1.bOARD_CFG_Union.para.can1.baud.arbit_BRP; a4 = a4 - 1 + 1;
+                int arbit_brp = Form1.bOARD_CFG_Union.para.can1.baud.arbit_BRP;
 
                 //数据段长度
                 b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG1; b1[1] = 0x00;
-                int b11 = BitConverter.ToUInt16(b1, 0); b11 += 1;
+                int data_tseg1_len = BitConverter.ToUInt16(b1, 0); data_tseg1_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG2; b1[1] = 0x00;
-                int b2 = BitConverter.ToUInt16(b1, 0); b2 += 1;
+                int data_tseg2_len = BitConverter.ToUInt16(b1, 0); data_tseg2_len += 1;
                 b1[0] = Form1.bOARD_CFG_Union.para.can1.baud.data_SJW; b1[1] = 0x00;
-                int b3 = BitConverter.ToUInt16(b1, 0); b3 += 1;
-                int b4 = Form1.bOARD_CFG_Union.para.can1.baud.data_BRP; b4 = b4 - 1 + 1;
+                int data_sjw_len = BitConverter.ToUInt16(b1, 0); data_sjw_len += 1;
+                int data_brp = Form1.bOARD_CFG_Union.para.can1.baud.data_BRP;
 
                 //仲裁波特率
-                double arbit_db = (double)60 * 1000 * 1000 / (double)a4 / (1 + a1 + a2);
+                double arbit_db = 60.0 * 1000 * 1000 / arbit_brp / (1 + arbit_tseg1_len + arbit_tseg2_len);
                 arbit_db = (Math.Floor(arbit_db));
                 arbit_db = arbit_db / 1000;
-                double arbit_percent = (double)(1 + a1) / (1 + a1 + a2) * 100;
+                double arbit_percent = (double)(1 + arbit_tseg1_len) / (1 + arbit_tseg1_len + arbit_tseg2_len) * 100;
                 arbit_percent = Math.Round(arbit_percent, 2);
-                arbit_percent = Math.Round(arbit_percent, 3);
                 //计算仲裁位配置
                 string arbit_param = "";
-                byte[] HIG = Util.intToBytes(a3); //再同步长度
-                byte[] data404 = Util.intToBytes(a4);
-                data404[1] = Util.set_bit(data404[1], 8, (HIG[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 7, (HIG[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 6, (HIG[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 5, (HIG[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 4, (HIG[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                data404[1] = Util.set_bit(data404[1], 3, (HIG[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
+                byte[] arbit_sjw_bytes = Util.intToBytes(arbit_sjw_len); //再同步长度
+                byte[] data404 = Util.intToBytes(arbit_brp);
+                data404[1] = Util.set_bit(data404[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                data404[1] = Util.set_bit(data404[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                data404[1] = Util.set_bit(data404[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                data404[1] = Util.set_bit(data404[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                data404[1] = Util.set_bit(data404[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                data404[1] = Util.set_bit(data404[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
                 byte[] data404_1 = new byte[1];
                 data404_1[0] = data404[1];
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404_1, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(a1);
+                data404 = Util.intToBytes(arbit_tseg1_len);
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(a2);
+                data404 = Util.intToBytes(arbit_tseg2_len);
                 arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
 
                 //数据波特率
-                double data_db = (double)60 * 1000 * 1000 / (double)b4 / (1 + b11 + b2);
+                double data_db = 60.0 * 1000 * 1000 / data_brp / (1 + data_tseg1_len + data_tseg2_len);
                 data_db = (Math.Floor(data_db));
                 data_db = data_db / 1000;
-                double data_percent = (double)(1 + b11) / (1 + b11 + b2) * 100;
+                double data_percent = (double)(1 + data_tseg1_len) / (1 + data_tseg1_len + data_tseg2_len) * 100;
                 data_percent = Math.Round(data_percent, 2);
-                data_percent = Math.Round(data_percent, 3);
                 //计算数据位配置
                 string data_param = "";
-                byte[] DHIG = Util.intToBytes(b3); //再同步长度
-                byte[] DB4 = Util.intToBytes(b4);
-                DB4[1] = Util.set_bit(DB4[1], 8, (DHIG[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 7, (DHIG[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 6, (DHIG[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 5, (DHIG[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 4, (DHIG[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                DB4[1] = Util.set_bit(DB4[1], 3, (DHIG[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
+                byte[] data_sjw_bytes = Util.intToBytes(data_sjw_len); //再同步长度
+                byte[] DB4 = Util.intToBytes(data_brp);
+                DB4[1] = Util.set_bit(DB4[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                DB4[1] = Util.set_bit(DB4[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                DB4[1] = Util.set_bit(DB4[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                DB4[1] = Util.set_bit(DB4[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                DB4[1] = Util.set_bit(DB4[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                DB4[1] = Util.set_bit(DB4[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 byte[] DB4_1 = new byte[1];
                 DB4_1[0] = DB4[1];
                 data_param = data_param + (Util.ByteToHexStr(DB4_1, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(b11);
+                DB4 = Util.intToBytes(data_tseg1_len);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(b2);
+                DB4 = Util.intToBytes(data_tseg2_len);
                 data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
                 //拼配置
                 // Commas part the fields, so a decimal comma of the culture is written as a point.
-                string str = ((double)arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
-                str = str + ((double)data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
+                string str = (arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
+                str = str + (data_db + "kbps" + "(" + data_percent + "%)").Replace(',', '.') + ",";
                 string param = "60," + arbit_param;
                 param = param + "," + data_param;
                 btxt_baud_c_val.Text = str + "(" + param + ")";
@@ -364,7 +359,7 @@ namespace CANFD_NET_Pro
                 if (!btxt_baud_c_val.Text.Equals(""))
                 {
                     //波特率(所占位时间百分比),(CC_Arbit大部分字段(长度不相同),CC_Data一致性)
-                    string str = btxt_baud_c_val.Text.ToString().Replace("(", "");
+                    string str = btxt_baud_c_val.Text.Replace("(", "");
                     str = str.Replace(")", "");
                     // Removing every parenthesis and splitting on commas must give exactly five
                     // fields: two rate strings, "60", the arbitration hex and the data hex. Only
@@ -410,19 +405,18 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
                         UInt32 ks1 = BitConverter.ToUInt16(br0, 0);
-                        ks1 = (ks1 > 0) ? ks1 - 1+1 : ks1;
                         Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP = (ushort)ks1;
                         a1 = Util.StrToHexByte(arbit_param[1]);
                         byte l1 = 0x00;
                         // SJW comes from field 1 through bit_get[7] down to [2], placed at set_bit
                         // positions 1 to 6, then stored minus one, with zero staying zero. This
                         // must read the same bits that getCustBaud packs.
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7] ? true : false);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6] ? true : false);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
+                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
                         b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
                         int k3 = BitConverter.ToUInt16(b1, 0);
                         k3 = (k3 > 0) ? k3 - 1 : k3;
@@ -453,17 +447,16 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
                         UInt32 ks2 = BitConverter.ToUInt16(br0, 0);
-                        ks2 = (ks2 > 0) ? ks2 - 1+1 : ks2;
                         Form1.bOARD_CFG_Union.para.can0.baud.data_BRP = (ushort)ks2;
 
                         a1 = Util.StrToHexByte(data_param[1]);
                         l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7] ? true : false);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6] ? true : false);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
+                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
                         b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
                         int k6 = BitConverter.ToUInt16(b1, 0);
                         k6 = (k6 > 0) ? k6 - 1 : k6;
@@ -485,7 +478,7 @@ namespace CANFD_NET_Pro
                 if (!btxt_baud_c_val.Text.Equals(""))
                 {
                     //波特率(所占位时间百分比),(CC_Arbit大部分字段(长度不相同),CC_Data一致性)
-                    string str = btxt_baud_c_val.Text.ToString().Replace("(", "");
+                    string str = btxt_baud_c_val.Text.Replace("(", "");
                     str = str.Replace(")", "");
                     string[] param = str.Split(new char[] { ',' });
                     if (param.Length != 5 || !Util.IsTimingHex(param[3]) || !Util.IsTimingHex(param[4]))
@@ -521,16 +514,15 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
                         UInt32 ks1 = BitConverter.ToUInt16(br0, 0);
-                        ks1 = (ks1 > 0) ? ks1 - 1+1 : ks1;
                         Form1.bOARD_CFG_Union.para.can1.baud.arbit_BRP = (ushort)ks1;
                         a1 = Util.StrToHexByte(arbit_param[1]);
                         byte l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7] ? true : false);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6] ? true : false);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
+                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
                         b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
                         int k3 = BitConverter.ToUInt16(b1, 0);
                         k3 = (k3 > 0) ? k3 - 1 : k3;
@@ -559,17 +551,16 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
                         UInt32 ks2 = BitConverter.ToUInt16(br0, 0);
-                        ks2 = (ks2 > 0) ? ks2 - 1+1 : ks2;
                         Form1.bOARD_CFG_Union.para.can1.baud.data_BRP = (ushort)ks2;
 
                         a1 = Util.StrToHexByte(data_param[1]);
                         l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7] ? true : false);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6] ? true : false);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5] ? true : false);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4] ? true : false);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3] ? true : false);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2] ? true : false);
+                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
                         b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
                         int k6 = BitConverter.ToUInt16(b1, 0);
                         k6 = (k6 > 0) ? k6 - 1 : k6;
