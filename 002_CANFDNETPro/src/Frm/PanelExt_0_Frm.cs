@@ -50,7 +50,7 @@ namespace CANFD_NET_Pro.Frm
             {
                 ilist_d_n_p.Add(UtilParam.langParent.fcmb_bind_net_port_arr[i]);
             }
-            fcmb_bind_net_port.DataSource = ilist_d_n_p; ;
+            fcmb_bind_net_port.DataSource = ilist_d_n_p;
             
             try
             {
@@ -227,8 +227,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _v = 0;
-                _v = Convert.ToUInt16(txt_jump_interval.Text);
+                UInt16 _v = Convert.ToUInt16(txt_jump_interval.Text);
                 Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_interval = (byte)_v;
             }
             catch (Exception ex)
@@ -244,8 +243,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _v = 0;
-                _v = Convert.ToUInt16(txt_jump_len.Text);
+                UInt16 _v = Convert.ToUInt16(txt_jump_len.Text);
                 Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.heart_len = (byte)_v;
             }
             catch (Exception ex)
@@ -278,8 +276,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _v = 0;
-                _v = Convert.ToUInt16(txt_regiter_len.Text);
+                UInt16 _v = Convert.ToUInt16(txt_regiter_len.Text);
                 Form1.bOARD_CFG_Union_Can.para.net_port_arr[UtilParam.curNetPortSel].nET_HEART.register_len = (byte)_v;
             }
             catch (Exception ex)
@@ -432,8 +429,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _pack_frame_num = 0;
-                _pack_frame_num = Convert.ToUInt16(btxtbox_can_pack_frame_num_can0.Text);
+                UInt16 _pack_frame_num = Convert.ToUInt16(btxtbox_can_pack_frame_num_can0.Text);
                 if (_pack_frame_num < 1 || _pack_frame_num > 18)
                 {
                     UtilParam.mainForm.write_lb_status_delegate("CAN0封包帧数值错误(1~18).", Color.Red);
@@ -456,8 +452,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _pack_time = 0;
-                _pack_time = Convert.ToUInt16(btxtbox_can_pack_time_can0.Text);
+                UInt16 _pack_time = Convert.ToUInt16(btxtbox_can_pack_time_can0.Text);
                 if (_pack_time < 1 || _pack_time > 255)
                 {
                     UtilParam.mainForm.write_lb_status_delegate("CAN0封包帧数值错误(1~255).", Color.Red);
@@ -480,8 +475,7 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                UInt16 _load_rate_report_cycle = 0;
-                _load_rate_report_cycle = Convert.ToUInt16(btxtbox_can_load_rate_report_cycle_can0.Text);
+                UInt16 _load_rate_report_cycle = Convert.ToUInt16(btxtbox_can_load_rate_report_cycle_can0.Text);
                 if (_load_rate_report_cycle < 200 || _load_rate_report_cycle > 2000)
                 {
                     UtilParam.mainForm.write_lb_status_delegate("CAN" + UtilParam.curCanSel + "总线负载率上报周期值错误(200~2000).", Color.Red);
@@ -521,12 +515,11 @@ namespace CANFD_NET_Pro.Frm
         /// There is no range check: any value from 0 to 65535 is stored, and text that does not
         /// parse is ignored.
         /// </summary>
-        private void btxtbox_can_tcp_close_no_data_timeout_can0_TextChanged(Object sever, EventArgs e)
+        private void btxtbox_can_tcp_close_no_data_timeout_can0_TextChanged(Object sender, EventArgs e)
         {
             try
             {
-                UInt16 _timeout = 0;
-                _timeout = Convert.ToUInt16(btxtbox_can_tcp_close_no_data_timeout_can0.Text);
+                UInt16 _timeout = Convert.ToUInt16(btxtbox_can_tcp_close_no_data_timeout_can0.Text);
                 Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].tcp_close_no_data_timeout = _timeout;
             }
             catch (Exception ex)
@@ -603,13 +596,11 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                int _sel = (int)fcom_can_data_baud_can0.SelectedIndex;
-                byte[] _buf = Util.intToBytes(_sel);
-                UInt32 _temp = Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data;
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(_temp, 1, ((_buf[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 2, ((_buf[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 3, ((_buf[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 4, ((_buf[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]) ? true : false);
+                byte[] _buf = Util.intToBytes(fcom_can_data_baud_can0.SelectedIndex);
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 1, ((_buf[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 2, ((_buf[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 3, ((_buf[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 4, ((_buf[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]));
             }
             catch (Exception ex)
             {
@@ -625,13 +616,11 @@ namespace CANFD_NET_Pro.Frm
         {
             try
             {
-                int _sel = (int)fcom_can_arb_baud_can0.SelectedIndex;
-                byte[] _buf = Util.intToBytes(_sel);
-                UInt32 _temp = Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data;
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(_temp, 5, ((_buf[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 6, ((_buf[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 7, ((_buf[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]) ? true : false);
-                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 8, ((_buf[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]) ? true : false);
+                byte[] _buf = Util.intToBytes(fcom_can_arb_baud_can0.SelectedIndex);
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 5, ((_buf[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 6, ((_buf[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 7, ((_buf[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]));
+                Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data = Util.set_bit(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_data, 8, ((_buf[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]));
             }
             catch (Exception ex)
             {
@@ -1595,7 +1584,7 @@ namespace CANFD_NET_Pro.Frm
                         // are decoded, as arbitration and data timing, and both must hold the
                         // four hex bytes read below; otherwise nothing changes and the status
                         // line names the error.
-                        string str = btxt_can_cust_show_can0.Text.ToString().Replace("(", "");
+                        string str = btxt_can_cust_show_can0.Text.Replace("(", "");
                         str = str.Replace(")", "");
                         string[] strs = str.Split(',');
                         if (strs.Length != 5 || !Util.IsTimingHex(strs[3]) || !Util.IsTimingHex(strs[4]))
@@ -1623,8 +1612,7 @@ namespace CANFD_NET_Pro.Frm
                             {
                                 _tseg1--;
                             }
-                            byte[] _buf_tseg1 = Util.intToBytes(_tseg1);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_TSEG1 = _buf_tseg1[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_TSEG1 = Util.intToBytes(_tseg1)[0];
 
                             //tseg2
                             byte[] _buf_2 = Util.StrToHexByte(strBrp[3]);
@@ -1635,8 +1623,7 @@ namespace CANFD_NET_Pro.Frm
                             {
                                 _tseg2--;
                             }
-                            byte[] _buf_tseg2 = Util.intToBytes(_tseg2);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_TSEG2 = _buf_tseg2[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_TSEG2 = Util.intToBytes(_tseg2)[0];
                             //brp
                             //40000000 11000101 11010101 10000110 0000
                             byte[] _buf_3 = new byte[2];
@@ -1654,31 +1641,29 @@ namespace CANFD_NET_Pro.Frm
 
                             _buf_3[1] = Util.set_bit(_buf_3[1], 7, false); //TSEG2
                             _buf_3[1] = Util.set_bit(_buf_3[1], 8, false);
-                            UInt32 _brp = BitConverter.ToUInt16(_buf_3, 0);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_BRP = (UInt16)_brp;
-                            //wjw
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_BRP = BitConverter.ToUInt16(_buf_3, 0);
+                            //sjw
                             byte[] _buf_4 = Util.StrToHexByte(strBrp[1]);
                             // SJW comes from piece 1 parsed afresh, not from the cleared copy used
                             // for BRP. The bits tested by bit_get[7] down to bit_get[2] are
                             // written into set_bit positions 1 up to 6 of a new byte, in that
                             // reversed order.
-                            byte _temp_1_2 = 0;
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 1, ((_buf_4[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]) ? true : false);
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 2, ((_buf_4[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]) ? true : false);
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 3, ((_buf_4[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]) ? true : false);
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 4, ((_buf_4[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]) ? true : false);
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 5, ((_buf_4[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]) ? true : false);
-                            _temp_1_2 = Util.set_bit(_temp_1_2, 6, ((_buf_4[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]) ? true : false);
+                            byte _sjw_bits_1 = 0;
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 1, ((_buf_4[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]));
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 2, ((_buf_4[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]));
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 3, ((_buf_4[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]));
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 4, ((_buf_4[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]));
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 5, ((_buf_4[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]));
+                            _sjw_bits_1 = Util.set_bit(_sjw_bits_1, 6, ((_buf_4[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]));
                             byte[] _a_1 = new byte[4];
-                            _a_1[0] = _temp_1_2;
-                            int _wjw_1 = BitConverter.ToUInt16(_a_1, 0);
+                            _a_1[0] = _sjw_bits_1;
+                            int _sjw_1 = BitConverter.ToUInt16(_a_1, 0);
                             // SJW is also stored minus one, and 0 is kept as 0.
-                            if (_wjw_1 > 0)
+                            if (_sjw_1 > 0)
                             {
-                                _wjw_1--;
+                                _sjw_1--;
                             }
-                            byte[] _buf_wjw_1 = Util.intToBytes(_wjw_1);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_SJW = _buf_wjw_1[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.arbit_SJW = Util.intToBytes(_sjw_1)[0];
 
                             // The fifth field fills the data-phase fields with the same piece
                             // layout and the same minus-one rule as the arbitration field.
@@ -1691,8 +1676,7 @@ namespace CANFD_NET_Pro.Frm
                             {
                                 _tseg1_2--;
                             }
-                            byte[] _buf_tseg1_2 = Util.intToBytes(_tseg1_2);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_TSEG1 = _buf_tseg1_2[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_TSEG1 = Util.intToBytes(_tseg1_2)[0];
 
                             //tseg2
                             byte[] _buf_7 = Util.StrToHexByte(strBrp_2[3]);
@@ -1703,8 +1687,7 @@ namespace CANFD_NET_Pro.Frm
                             {
                                 _tseg2_2--;
                             }
-                            byte[] _buf_tseg2_2 = Util.intToBytes(_tseg2_2);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_TSEG2 = _buf_tseg2_2[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_TSEG2 = Util.intToBytes(_tseg2_2)[0];
                             //brp
                             //40000000 11000101 11010101 10000110 0000
                             byte[] _buf_8 = new byte[2];
@@ -1716,26 +1699,24 @@ namespace CANFD_NET_Pro.Frm
                             _buf_8[1] = Util.set_bit(_buf_8[1], 6, false);
                             _buf_8[1] = Util.set_bit(_buf_8[1], 7, false);
                             _buf_8[1] = Util.set_bit(_buf_8[1], 8, false);
-                            UInt32 _brp_2 = BitConverter.ToUInt16(_buf_8, 0);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_BRP = (UInt16)_brp_2;
-                            //wjw
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_BRP = BitConverter.ToUInt16(_buf_8, 0);
+                            //sjw
                             byte[] _buf_9 = Util.StrToHexByte(strBrp_2[1]);
-                            byte _temp_2_2 = 0;
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 1, ((_buf_9[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]) ? true : false);
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 2, ((_buf_9[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]) ? true : false);
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 3, ((_buf_9[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]) ? true : false);
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 4, ((_buf_9[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]) ? true : false);
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 5, ((_buf_9[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]) ? true : false);
-                            _temp_2_2 = Util.set_bit(_temp_2_2, 6, ((_buf_9[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]) ? true : false);
+                            byte _sjw_bits_2 = 0;
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 1, ((_buf_9[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]));
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 2, ((_buf_9[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]));
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 3, ((_buf_9[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]));
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 4, ((_buf_9[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]));
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 5, ((_buf_9[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]));
+                            _sjw_bits_2 = Util.set_bit(_sjw_bits_2, 6, ((_buf_9[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]));
                             byte[] _a_3 = new byte[4];
-                            _a_3[0] = _temp_2_2;
-                            int _wjw_2 = BitConverter.ToUInt16(_a_3, 0);
-                            if (_wjw_2 > 0)
+                            _a_3[0] = _sjw_bits_2;
+                            int _sjw_2 = BitConverter.ToUInt16(_a_3, 0);
+                            if (_sjw_2 > 0)
                             {
-                                _wjw_2--;
+                                _sjw_2--;
                             }
-                            byte[] _buf_wjw_2 = Util.intToBytes(_wjw_2);
-                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_SJW = _buf_wjw_2[0];
+                            Form1.bOARD_CFG_Union_Can.para.can_conf_arr[UtilParam.curCanSel].baud.data_SJW = Util.intToBytes(_sjw_2)[0];
                         }
 
                     }
