@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using CANFD_NET_Pro.entity.structd;
 
@@ -25,9 +23,7 @@ namespace CANFD_NET_Pro.Frm.Can
                 Location = new Point(Location.X + e.X - downPoint.X, Location.Y + e.Y - downPoint.Y);
             }
         }
-        CAN_typedef temp_can = null;
 
-        int can_v = 0;
         public Can_Can_Timer_Frm(Form1 form1)
         {
             InitializeComponent();
@@ -40,8 +36,8 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
             Type type = dgv_timer_data.GetType();
             // DoubleBuffered is protected on DataGridView, so it is set by reflection to cut
             // flicker while the grid repaints.
-            System.Reflection.PropertyInfo gzbottompanel = type.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            gzbottompanel.SetValue(dgv_timer_data, true, null);
+            System.Reflection.PropertyInfo doubleBuffered = type.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            doubleBuffered.SetValue(dgv_timer_data, true, null);
 
 
             TopBar.MouseDown += TopBar_MouseDown;
@@ -58,11 +54,11 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
 
             dgv_timer_data.AllowUserToAddRows = false;
             this.dgv_timer_data.RowHeadersWidth = 100;
-            dgv_timer_data.RowPostPaint += new DataGridViewRowPostPaintEventHandler(DataGridView1_RowPostPaint);
+            dgv_timer_data.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dgv_timer_data_RowPostPaint);
 
         }
         // 在DataGridView的行框内绘制数字
-        private void DataGridView1_RowPostPaint(Object sender, DataGridViewRowPostPaintEventArgs e)
+        private void dgv_timer_data_RowPostPaint(Object sender, DataGridViewRowPostPaintEventArgs e)
         {
             // 获取当前行的索引（从1开始）
             int rowNumber = e.RowIndex + 1;
@@ -162,8 +158,6 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 {
                     TIMER_FRAME_typede now_timer = Form1.bOARD_CFG_Union_Can.para.cAN_TIMER_TABLE_T.can_timers[i];
                     //更新到界面
-
-                    int dgv_index = dgv_timer_data.RowCount;
                     // Cells are addressed by position in the designer column order: 0 enable, 1
                     // channel, 2 ID, 3 cycle, 4 count, 5 frame type, 6 frame format, 7 protocol, 8
                     // length, 9 data. Rows.Add appends, so this must run once on an empty grid.
@@ -204,12 +198,12 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
 
                     // Pads the ID to an even digit count so it reads as whole bytes. 0x123 becomes
                     // "0123", and 0x7FF becomes "07FF".
-                    string strdlc = now_timer.id.ToString("X");
-                    if (strdlc.Length % 2 != 0)
+                    string strid = now_timer.id.ToString("X");
+                    if (strid.Length % 2 != 0)
                     {
-                        strdlc = strdlc.PadLeft(strdlc.Length + 1, '0');
+                        strid = strid.PadLeft(strid.Length + 1, '0');
                     }
-                    dgv_timer_data.Rows[j].Cells[2].Value = strdlc;
+                    dgv_timer_data.Rows[j].Cells[2].Value = strid;
 
                     //CAN类型
                     dgv_timer_data.Rows[j].Cells[7].Value = "CAN";
@@ -409,10 +403,9 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                     txt_zid.Text = 0 + "";
                 }
 
-                string qid_str = txt_zid.Text.ToString();
-                string m_fiexd_data = txt_zid.Text.ToString().PadLeft(8, '0');
+                string padded_zid = txt_zid.Text.ToString().PadLeft(8, '0');
 
-                byte[] data = Util.StrToHexByte(m_fiexd_data);
+                byte[] data = Util.StrToHexByte(padded_zid);
 
                 byte[] data_txt_zid = new byte[4];
                 data_txt_zid[3] = data[3];
@@ -449,7 +442,7 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
 
                 // Starting from the stored flags byte keeps every bit this method does not set,
                 // including the enable bit 0x80 that the checkbox column owns.
-                byte data3 = Form1.bOARD_CFG_Union_Can.para.cAN_TIMER_TABLE_T.can_timers[selectIndex].info.data;
+                byte flags = Form1.bOARD_CFG_Union_Can.para.cAN_TIMER_TABLE_T.can_timers[selectIndex].info.data;
 
 
                 if (cmb_tx_ft.SelectedIndex == 0)
@@ -458,12 +451,12 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                     // bits that initParam and dgv_timer_data_CellClick test by mask: frame type
                     // 0x20, frame format 0x40, CAN FD 0x10 and bit-rate switch 0x08. If one side
                     // changes alone, saved rows read back differently.
-                    data3 = Util.set_bit(data3, 6, false);
+                    flags = Util.set_bit(flags, 6, false);
                     dgv_timer_data.Rows[index].Cells[5].Value = UtilParam.langParent.cmb_tx_ft_arr[0];  //标准帧
                 }
                 else if (cmb_tx_ft.SelectedIndex == 1)
                 {
-                    data3 = Util.set_bit(data3, 6, true);
+                    flags = Util.set_bit(flags, 6, true);
                     dgv_timer_data.Rows[index].Cells[5].Value = UtilParam.langParent.cmb_tx_ft_arr[1];  //扩展帧
 
                 }
@@ -471,12 +464,12 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
 
                 if (cmb_tx_ff.SelectedIndex == 0)
                 {
-                    data3 = Util.set_bit(data3, 7, false);
+                    flags = Util.set_bit(flags, 7, false);
                     dgv_timer_data.Rows[index].Cells[6].Value = UtilParam.langParent.cmb_tx_ff_arr[0];  //数据帧
                 }
                 else if (cmb_tx_ff.SelectedIndex == 1)
                 {
-                    data3 = Util.set_bit(data3, 7, true);
+                    flags = Util.set_bit(flags, 7, true);
                     dgv_timer_data.Rows[index].Cells[6].Value = UtilParam.langParent.cmb_tx_ff_arr[1];  //远程帧
 
                 }
@@ -487,12 +480,12 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 new_timer.id = zid;
                 // The grid shows the parsed value rather than the raw text, padded to an even
                 // digit count. Input "1" shows as "01", and 0x123 shows as "0123".
-                String fixed_data = new_timer.id.ToString("X");
-                if (fixed_data.Length % 2 != 0)
+                String strzid = new_timer.id.ToString("X");
+                if (strzid.Length % 2 != 0)
                 {
-                    fixed_data = fixed_data.PadLeft(fixed_data.Length + 1, '0');
+                    strzid = strzid.PadLeft(strzid.Length + 1, '0');
                 }
-                dgv_timer_data.Rows[index].Cells[2].Value = fixed_data;
+                dgv_timer_data.Rows[index].Cells[2].Value = strzid;
                 dgv_timer_data.Rows[index].Cells[8].Value = cmb_dlc.Text;
 
 
@@ -512,28 +505,28 @@ System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
                 //CAN类型
                 if (cmb_can_type.SelectedIndex == 0)
                 {
-                    data3 = Util.set_bit(data3, 5, false);
+                    flags = Util.set_bit(flags, 5, false);
                     dgv_timer_data.Rows[index].Cells[7].Value = "CAN";
                 }
                 else if (cmb_can_type.SelectedIndex == 1)
                 {
-                    data3 = Util.set_bit(data3, 5, true);
+                    flags = Util.set_bit(flags, 5, true);
                     dgv_timer_data.Rows[index].Cells[7].Value = "CANFD";
                 }
 
                 //加速
                 if (cmb_brs.SelectedIndex == 0)
                 {
-                    data3 = Util.set_bit(data3, 4, false);
+                    flags = Util.set_bit(flags, 4, false);
                 }
                 else if (cmb_brs.SelectedIndex == 1)
                 {
-                    data3 = Util.set_bit(data3, 4, true);
+                    flags = Util.set_bit(flags, 4, true);
                     dgv_timer_data.Rows[index].Cells[7].Value = UtilParam.langParent.param_136_str;
                 }
 
               
-                new_timer.info.data = data3;
+                new_timer.info.data = flags;
 
 
                 try
