@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -103,7 +102,6 @@ namespace CANFD_NET_Pro
                     // Convert.ToString has no uint overload that takes a base, and uint widens to
                     // long without loss.
                     long id_mask2 = id_mask3;
-                    string toString = System.Convert.ToString(id_mask2, 16);
                     s = System.Convert.ToString(id_mask2, 16).ToUpper();
                     if ((s.Length % 2) != 0)
                     {
@@ -180,7 +178,6 @@ namespace CANFD_NET_Pro
     UInt32 id_mask1 = (UInt32)Util.SetBitValueU(id_maskde, 30, false);
     UInt32 id_mask3 = (UInt32)Util.SetBitValueU(id_mask1, 31, false);
     long id_mask2 = id_mask3;
-                    string toString = System.Convert.ToString(id_mask2, 16);
                     s = System.Convert.ToString(id_mask2, 16).ToUpper();
                     if ((s.Length % 2) != 0)
                     {
@@ -262,11 +259,11 @@ namespace CANFD_NET_Pro
             bytes_filter_id_reverse[2] = bytes_filter_id[2];
             bytes_filter_id_reverse[1] = bytes_filter_id[1];
             bytes_filter_id_reverse[0] = bytes_filter_id[0];
-            uint _filter_id_tt = Util.bytesTouInt2(bytes_filter_id_reverse, 0);
+            uint filter_id = Util.bytesTouInt2(bytes_filter_id_reverse, 0);
 
             // The duplicate check compares uppercase text from X2, which always has at least two
             // digits, so ID 0 appears as "00".
-            idx = _filter_id_tt.ToString("X2");//id
+            idx = filter_id.ToString("X2");//id
             String id_kk = "";
 
             //先判断是否和以前的一样，然后再判断是不是0并且0不是滤波表第一条
@@ -312,7 +309,7 @@ namespace CANFD_NET_Pro
 
             //判断输入是否合法
 
-            if ((_filter_id_tt > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
+            if ((filter_id > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
             {
                 this.Invoke((MethodInvoker)delegate
                 {
@@ -321,7 +318,7 @@ namespace CANFD_NET_Pro
                 });
                 return;
             }
-            else if ((_filter_id_tt > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
+            else if ((filter_id > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
             {
                 this.Invoke((MethodInvoker)delegate
                 {
@@ -340,9 +337,9 @@ namespace CANFD_NET_Pro
             bytes_mask_id_reverse[2] = bytes_mask_id[2];
             bytes_mask_id_reverse[1] = bytes_mask_id[1];
             bytes_mask_id_reverse[0] = bytes_mask_id[0];
-            uint _mask_filter_id_tt = Util.bytesTouInt2(bytes_mask_id_reverse, 0);
+            uint filter_mask = Util.bytesTouInt2(bytes_mask_id_reverse, 0);
 
-            if ((_mask_filter_id_tt > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
+            if ((filter_mask > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
             {
                 this.Invoke((MethodInvoker)delegate
                 {
@@ -351,7 +348,7 @@ namespace CANFD_NET_Pro
                 });
                 return;
             }
-            else if ((_mask_filter_id_tt > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
+            else if ((filter_mask > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
             {
                 this.Invoke((MethodInvoker)delegate
                 {
@@ -364,7 +361,7 @@ namespace CANFD_NET_Pro
             // All checks run before this row is added, so a rejected entry leaves both the grid
             // and the filter table unchanged.
             int dgvadd = dgv_filter_t.Rows.Add();
-            can_p_t.filter[RowIndex].id = _filter_id_tt;
+            can_p_t.filter[RowIndex].id = filter_id;
             String s;
             s = idx.ToUpper();
             if ((s.Length % 2) != 0)
@@ -383,7 +380,7 @@ namespace CANFD_NET_Pro
 
             this.dgv_filter_t.Rows[dgvadd].Cells[2].Value = "0x" + s;
 
-            can_p_t.filter[RowIndex].mask.data = _mask_filter_id_tt;
+            can_p_t.filter[RowIndex].mask.data = filter_mask;
 
             // The mask cell shows the typed text, uppercased and padded, not the stored value with
             // its flag bits.
@@ -618,9 +615,9 @@ namespace CANFD_NET_Pro
                     bytes_filter_id_reverse[2] = bytes_filter_id[2];
                     bytes_filter_id_reverse[1] = bytes_filter_id[1];
                     bytes_filter_id_reverse[0] = bytes_filter_id[0];
-                    uint _filter_id_tt = Util.bytesTouInt2(bytes_filter_id_reverse, 0);
+                    uint filter_id = Util.bytesTouInt2(bytes_filter_id_reverse, 0);
 
-                    idx = _filter_id_tt.ToString("X2");//id
+                    idx = filter_id.ToString("X2");//id
                     String id_kk = "";
 
                     //先判断是否和以前的一样，然后再判断是不是0并且0不是滤波表第一条
@@ -667,7 +664,7 @@ namespace CANFD_NET_Pro
 
                     //判断输入是否合法
 
-                    if ((_filter_id_tt > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
+                    if ((filter_id > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
@@ -676,7 +673,7 @@ namespace CANFD_NET_Pro
                         });
                         return;
                     }
-                    else if ((_filter_id_tt > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
+                    else if ((filter_id > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
@@ -694,9 +691,9 @@ namespace CANFD_NET_Pro
                     bytes_mask_id_reverse[2] = bytes_mask_id[2];
                     bytes_mask_id_reverse[1] = bytes_mask_id[1];
                     bytes_mask_id_reverse[0] = bytes_mask_id[0];
-                    uint _mask_filter_id_tt = Util.bytesTouInt2(bytes_mask_id_reverse, 0);
+                    uint filter_mask = Util.bytesTouInt2(bytes_mask_id_reverse, 0);
 
-                    if ((_mask_filter_id_tt > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
+                    if ((filter_mask > 0x7FF) && (cmb_filter_f.SelectedIndex == 0))
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
@@ -705,7 +702,7 @@ namespace CANFD_NET_Pro
                         });
                         return;
                     }
-                    else if ((_mask_filter_id_tt > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
+                    else if ((filter_mask > 0x1FFFFFFF) && (cmb_filter_f.SelectedIndex == 1))
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
@@ -717,7 +714,7 @@ namespace CANFD_NET_Pro
 
                     // Every check is done before this write, so a rejected edit changes neither
                     // the table nor the grid.
-                    can_p_t.filter[RowIndex].id = _filter_id_tt;
+                    can_p_t.filter[RowIndex].id = filter_id;
                     String s;
                     s = idx.ToUpper();
                     if ((s.Length % 2) != 0)
@@ -738,13 +735,12 @@ namespace CANFD_NET_Pro
 
                     // The raw mask is stored first and bits 31 and 30 are set further down. The
                     // displayed mask is taken from the value with those bits cleared.
-                    can_p_t.filter[RowIndex].mask.data = _mask_filter_id_tt;
+                    can_p_t.filter[RowIndex].mask.data = filter_mask;
 
                     UInt32 id_mask1 = can_p_t.filter[RowIndex].mask.data;
                     UInt32 id_mask3 = (UInt32)Util.SetBitValueU(id_mask1, 30, false);
                     id_mask3 = (UInt32)Util.SetBitValueU(id_mask3, 31, false);
                     long id_mask2 = id_mask3;
-                    string toString = System.Convert.ToString(id_mask2, 16);
                     s = System.Convert.ToString(id_mask2, 16).ToUpper();
                     if ((s.Length % 2) != 0)
                     {

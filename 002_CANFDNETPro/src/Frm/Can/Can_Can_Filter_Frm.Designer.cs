@@ -42,7 +42,7 @@ namespace CANFD_NET_Pro.Frm.Can
             isall_ = 0;
 
             int st = 0;
-            int[] arr1 = new int[32];
+            int[] m_erjinzhi = new int[32];
             
             lb_ncan_filter_title.Text = UtilParam.langParent.param_124_str;
             dgv_filter_t.Rows.Clear();
@@ -51,9 +51,9 @@ namespace CANFD_NET_Pro.Frm.Can
             for (int i = 0; i < UtilParam.FILTER_NUM; i++)
             {
                 //获取标准还是扩展滤波         
-                arr1 = Util.erjinzhi(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[can].filter[i].mask.data);
+                m_erjinzhi = Util.erjinzhi(Form1.bOARD_CFG_Union_Can.para.can_conf_arr[can].filter[i].mask.data);
 
-                if (arr1[0] == 0) //这里无非就是判断第一个是否为空
+                if (m_erjinzhi[0] == 0) //这里无非就是判断第一个是否为空
                 {
                     break;
                 }
@@ -65,7 +65,7 @@ namespace CANFD_NET_Pro.Frm.Can
 
                     dgv_filter_t.Rows[dgv_add_rows].Cells[0].Value = i + 1;
 
-                    if (arr1[1] == 0)
+                    if (m_erjinzhi[1] == 0)
                     {
                         dgv_filter_t.Rows[dgv_add_rows].Cells[1].Value = UtilParam.langParent.cmb_filter_f_arr[0];
                     }
@@ -78,7 +78,7 @@ namespace CANFD_NET_Pro.Frm.Can
                     {
                         strs = strs + "";
                     }
-                    if (arr1[1] == 0)
+                    if (m_erjinzhi[1] == 0)
                         strs = strs.PadLeft(3, '0');
                     else strs = strs.PadLeft(8, '0');
                     dgv_filter_t.Rows[dgv_add_rows].Cells[2].Value = "0x" + strs;
@@ -87,14 +87,13 @@ namespace CANFD_NET_Pro.Frm.Can
                     uint temp_data = (uint)Util.SetBitValueU(m_data, 30, false);
                     temp_data = (uint)Util.SetBitValueU(temp_data, 31, false);
                     long al = temp_data;
-                    var cc = Convert.ToString(al, 16);
                     strs = Convert.ToString(al, 16).ToUpper();
 
                     if (strs.Length % 2 != 0)
                     {
                         strs = strs + "";
                     }
-                    if (arr1[1] == 0)
+                    if (m_erjinzhi[1] == 0)
                         strs = strs.PadLeft(3, '0');
                     else strs = strs.PadLeft(8, '0');
                     dgv_filter_t.Rows[dgv_add_rows].Cells[3].Value = "0x" + strs;
@@ -374,7 +373,7 @@ namespace CANFD_NET_Pro.Frm.Can
         public void set_can_by_clear(int chl)
         {
             CAN_typedef can_init_p_ = null;
-            can_init_p_ = can_init_p_ = Form1.bOARD_CFG_Union_Can.para.can_conf_arr[chl];
+            can_init_p_ = Form1.bOARD_CFG_Union_Can.para.can_conf_arr[chl];
             long temp_data = 0;
             for (int i = 0; i < UtilParam.FILTER_NUM; i++)
             {
@@ -526,7 +525,6 @@ namespace CANFD_NET_Pro.Frm.Can
                     uint temp_data1 = (uint)Util.SetBitValueU(m_data, 30, false);
                     temp_data1 = (uint)Util.SetBitValueU(temp_data1, 31, false);
                     long al = temp_data1;
-                    var cc1 = Convert.ToString(al, 16);
                     ds = Convert.ToString(al, 16).ToUpper();
 
                     if (ds.Length % 2 != 0)
