@@ -208,9 +208,6 @@ namespace CANFD_NET_Pro.Frm.Can
             lb_form_close.ForeColor = System.Drawing.Color.White;
         }
 
-        int can_all = 0;
-        int isall_ = 0;
-
         #region 窗体拖动
         System.Drawing.Point downPoint;
         private void TopBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
