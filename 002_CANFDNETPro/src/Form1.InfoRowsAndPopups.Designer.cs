@@ -1,7 +1,4 @@
 using System.Drawing;
-using System.IO.Ports;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace CANFD_NET_Pro

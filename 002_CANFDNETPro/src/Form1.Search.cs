@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Threading;
-using System.Windows.Forms;
 using CANFD_NET_Pro.entity;
 using static CANFD_NET_Pro.UtilParam;
 

@@ -1,14 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-using System.Net.Sockets;
-using System.Drawing.Drawing2D;
-using System.Dynamic;
-using System.Drawing.Text;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace CANFD_NET_Pro
 { 

@@ -1,10 +1,4 @@
-using System;
-using System.Drawing;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Windows.Forms;
-using CANFD_NET_Pro.entity;
-using CANFD_NET_Pro.Frm;
 
 namespace CANFD_NET_Pro
 {

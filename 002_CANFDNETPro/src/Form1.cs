@@ -8,10 +8,7 @@ using System.Net.NetworkInformation;
 using CAN_FD;
 using CANFD_NET_Pro.entity;
 using System.Net.Sockets;
-using System.Security.Cryptography;
-using System.Timers;
 using CANFD_NET_Pro.entity.lang;
-using System.Diagnostics.Eventing.Reader;
 using static CANFD_NET_Pro.UtilParam;
 
 namespace CANFD_NET_Pro
