@@ -7,7 +7,7 @@ using static CANFD_NET_Pro.UtilParam;
 namespace CANFD_NET_Pro
 {
     /// <summary>
-    /// The window's own jobs: title bar, toolbar and bottom-bar colours, language, about, notes,
+    /// The window's own handlers: title bar, toolbar and bottom-bar colours, language, about, notes,
     /// folding the sections of the two-channel view, the password eyes, input rules of its lists
     /// and boxes, the adapter list, the dialogs, start and close.
     /// </summary>

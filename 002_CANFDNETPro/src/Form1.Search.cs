@@ -188,7 +188,7 @@ namespace CANFD_NET_Pro
         }
 
         /// <summary>
-        /// The selected row is the device the other jobs (get info, upgrade…) work on.
+        /// The selected row is the device the other commands (get info, upgrade…) work on.
         /// </summary>
         private void dgv_dev_info_SelectionChanged(object sender, EventArgs e)
         {

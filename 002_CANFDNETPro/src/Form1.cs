@@ -296,17 +296,17 @@ namespace CANFD_NET_Pro
 
                 //绑定网卡 combox
                 int selectedIndex1 = cmb_bind_net_card.SelectedIndex;
-                IList<String> temp1 = new List<string>();
+                IList<string> cardItems = new List<string>();
                 // Index 0 is the placeholder entry, so list index i + 1 maps to netInfos[i]. With
                 // no adapters, the list holds only this entry.
-                temp1.Add(langParent.defalut_str);
+                cardItems.Add(langParent.defalut_str);
                 for (int i = 0; i < netInfos.Count; i++)
                 {
                     // Each entry reads "Name, Address, MAC", with the MAC passed through
                     // Util.mac_format.
-                    temp1.Add(netInfos[i].Name+", "+ netInfos[i].Address+", "+ Util.mac_format(netInfos[i].Mac));
+                    cardItems.Add(netInfos[i].Name+", "+ netInfos[i].Address+", "+ Util.mac_format(netInfos[i].Mac));
                 }
-                cmb_bind_net_card.DataSource = temp1;
+                cmb_bind_net_card.DataSource = cardItems;
                 cmb_bind_net_card.SelectedIndex = selectedIndex1;
 
                 //下拉框
@@ -577,8 +577,7 @@ namespace CANFD_NET_Pro
         {
             // A new window is created on every click and shown non-modal, so several can be open
             // at once.
-            NotesFrm notesFrm = new NotesFrm();
-            notesFrm.Show();
+            new NotesFrm().Show();
         }
 
         private void lb_notes_MouseLeave(object sender, EventArgs e)
