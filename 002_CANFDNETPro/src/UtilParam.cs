@@ -45,7 +45,6 @@ namespace CANFD_NET_Pro
         public static int[] can_lit = { 0, 1, 2, 3, 4, 5, 6, 7, 8 };
         public static int[] canfd_lit = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 12, 16, 20, 24, 32, 48, 64 };
         public static int send_dlc_group_old = 0;
-        public static int send_dlc_old = 0;
 
         public static int curNetPortSel = 0;            //当前网络端口
         public static int curCanSel = 0;                //当前CAN通道
