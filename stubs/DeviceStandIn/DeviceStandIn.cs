@@ -114,7 +114,7 @@ public class DeviceStandIn
                 {
                     return;
                 }
-                foreach (Device d in devices.Where(x => device == null ? true : x == device))
+                foreach (Device d in devices.Where(x => device == null || x == device))
                 {
                     byte[] reply;
                     lock (sync)
