@@ -1,10 +1,8 @@
-using System.CodeDom;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using AI_Assistant_Pro.Custom;
 using AI_Assistant_Pro.entity;
-using Newtonsoft.Json;
 using AI_Assistant_Pro.Tool;
 using System.Windows.Media;
 using System;
