@@ -71,8 +71,7 @@ namespace AI_Assistant_Pro
                     if (data.Length > 0)
                     {
                         // Trailing NUL bytes left over in the buffer are trimmed before use.
-                        string principalIdString = Encoding.UTF8.GetString(data).TrimEnd('\0');
-                        UtilParam.initParamStr = principalIdString;
+                        UtilParam.initParamStr = Encoding.UTF8.GetString(data).TrimEnd('\0');
                     }
                     
                 }

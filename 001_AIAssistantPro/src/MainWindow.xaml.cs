@@ -84,12 +84,7 @@ namespace AI_Assistant_Pro
                 langConv();
 
                 // 添加时间系统消息
-                string welcomeMessage = "";
-                if (string.IsNullOrEmpty(welcomeMessage))
-                {
-                    welcomeMessage = DateTime.Now.ToString("HH:mm");
-                }
-                AddSystemMessage(welcomeMessage);
+                AddSystemMessage(DateTime.Now.ToString("HH:mm"));
                 initAI();
 
                 //窗体大小变化
@@ -761,8 +756,7 @@ namespace AI_Assistant_Pro
                             var startTime = 20;
                             try
                             {
-                                var input = str_code;
-                                byte[] data = Encoding.UTF8.GetBytes(input);
+                                byte[] data = Encoding.UTF8.GetBytes(str_code);
                                 Common.UtilParam._sharedMemory.Write(data);
                                 Console.WriteLine("写入成功");
                                 // Setting the first status byte to 1 signals the host that new
