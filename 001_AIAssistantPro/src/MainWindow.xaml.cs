@@ -753,7 +753,7 @@ namespace AI_Assistant_Pro
                             // 启动软件代码
                             // The poll's countdown; a failed write sets it below zero, which skips
                             // the wait and reports the update as failed.
-                            var startTime = 20;
+                            var countdown = 20;
                             try
                             {
                                 byte[] data = Encoding.UTF8.GetBytes(str_code);
@@ -772,12 +772,12 @@ namespace AI_Assistant_Pro
                             catch (Exception ex)
                             {
                                 Console.WriteLine("写入失败：" + ex.Message);
-                                startTime = -1;
+                                countdown = -1;
                             }
 
                             AddAiMessage(AI_Assistant_Pro.Common.UtilParam.lang.param_4_str);
                             // The poll counts down from 20 and waits one second per step. If the
-                            // byte never clears, the loop exits once startTime reaches -1, which
+                            // byte never clears, the loop exits once countdown reaches -1, which
                             // is about 21 seconds. A status read of zero length, or a byte of 0,
                             // ends the wait early.
                             while (true)
@@ -793,11 +793,11 @@ namespace AI_Assistant_Pro
                                     break;
                                 }
 
-                                if (startTime < 0)
+                                if (countdown < 0)
                                 {
                                     break;
                                 }
-                                startTime--;
+                                countdown--;
                                 Thread.Sleep(1000);
                             }
 
@@ -806,10 +806,10 @@ namespace AI_Assistant_Pro
                                 showCode.CodeContent = str_code;
                             }));
 
-                            // A negative startTime means the wait timed out or the write failed.
+                            // A negative countdown means the wait timed out or the write failed.
                             // The byte is reset to 0 so a late host does not run stale code, and
                             // the failure message is shown.
-                            if (startTime < 0)
+                            if (countdown < 0)
                             {
                                 var status_data_temp = Common.UtilParam._sharedStatusMemory.Read();
                                 if (status_data_temp.Length > 0)
@@ -844,7 +844,7 @@ namespace AI_Assistant_Pro
                     {
                         // Text before the first code tag becomes its own bubble. The remainder
                         // then starts with the tag, so the next pass takes the code branch.
-                        var str_1 = str.Substring(0, str.IndexOf("<code>"));
+                        var str_text = str.Substring(0, str.IndexOf("<code>"));
                         str = str.Substring(str.IndexOf("<code>"));
 
                         if (Common.UtilParam.create_status == 2)
@@ -859,11 +859,11 @@ namespace AI_Assistant_Pro
                             return;
                         }
 
-                        while (str_1.IndexOf("\n") == 0 && !str_1.Equals(""))
+                        while (str_text.IndexOf("\n") == 0 && !str_text.Equals(""))
                         {
-                            str_1 = str_1.Substring(1);
+                            str_text = str_text.Substring(1);
                         }
-                        AddAiMessage(str_1);
+                        AddAiMessage(str_text);
                     }
                 }
 
