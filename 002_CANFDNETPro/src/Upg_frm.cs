@@ -27,7 +27,7 @@ namespace CANFD_NET_Pro
         /// <summary>
         /// Holds the last accepted reply; the checksum step reads bytes 4 to 7 from it.
         /// </summary>
-        private byte[] usb_recv_frame = new byte[UtilParam.USB_RECV_FRAME_MAX_LEN];
+        private byte[] recv_frame = new byte[UtilParam.RECV_FRAME_MAX_LEN];
 
 
         private Thread send_d;
@@ -436,13 +436,13 @@ namespace CANFD_NET_Pro
                                     // bytes 4 to 7. Bytes 0x10, 0x27, 0x00, 0x00 give 10000, which
                                     // must equal firm_sum, the plain byte sum of the whole file.
                                     uint get_firm_sum = 0;
-                                    get_firm_sum = usb_recv_frame[7];
+                                    get_firm_sum = recv_frame[7];
                                     get_firm_sum <<= 8;
-                                    get_firm_sum = usb_recv_frame[6] + get_firm_sum;
+                                    get_firm_sum = recv_frame[6] + get_firm_sum;
                                     get_firm_sum <<= 8;
-                                    get_firm_sum = usb_recv_frame[5] + get_firm_sum;
+                                    get_firm_sum = recv_frame[5] + get_firm_sum;
                                     get_firm_sum <<= 8;
-                                    get_firm_sum = usb_recv_frame[4] + get_firm_sum;
+                                    get_firm_sum = recv_frame[4] + get_firm_sum;
                                     if (get_firm_sum == firm_sum)
                                     {
                                         cur_parent_form.add_debug_rec(Util.getTime(), "返回的固件校验和：" + get_firm_sum + " 实际的固件校验和：" + firm_sum + " 累积发送数据的校验和：" + sum_cnt_int + " 字节和：" + sum_cnt, Color.Black);
@@ -578,7 +578,7 @@ namespace CANFD_NET_Pro
 
                 if (step == STEP_CFG_A_CMD_HAND_SHAKE)
                 {
-                    rev_datatime = UtilParam.hank_dtime;
+                    rev_datatime = UtilParam.handshake_dtime;
                 }
 
                 if (step == STEP_CFG_A_CMD_FIRMWARE)
@@ -610,7 +610,7 @@ namespace CANFD_NET_Pro
                         {
                             for (int i = 0; i < recvBytes.Length ; i++)
                             {
-                                usb_recv_frame[i] = recvBytes[i];
+                                recv_frame[i] = recvBytes[i];
                             }
 
                             //在固件升级的时候，过滤掉帧头
@@ -622,8 +622,8 @@ namespace CANFD_NET_Pro
                                 bool hand_flag = false;
                                 for(int j=0;j< recvBytes.Length-3; j++)
                                 {
-                                    if(usb_recv_frame[j] == 104 && usb_recv_frame[j + 1] == 58 
-                                        && usb_recv_frame[j + 2] == DevProtocol.REPLY && usb_recv_frame[j + 3] == STEP_CFG_A_UPDATE)
+                                    if(recv_frame[j] == 104 && recv_frame[j + 1] == 58 
+                                        && recv_frame[j + 2] == DevProtocol.REPLY && recv_frame[j + 3] == STEP_CFG_A_UPDATE)
                                     {
                                         hand_flag = true;
                                         break;
@@ -636,7 +636,7 @@ namespace CANFD_NET_Pro
                                 
                             }
                             // A reply carrying a different step code counts as a failed attempt.
-                            if (usb_recv_frame[3] != step)
+                            if (recv_frame[3] != step)
                             {
                                 return 0;
 
@@ -649,8 +649,8 @@ namespace CANFD_NET_Pro
                                 // firm_cur_num + 1, little-endian in bytes 4 and 5. After packet
                                 // 0x012B the device must return 0x2C, 0x01. Any other value counts
                                 // as a failed attempt, and the same packet is sent again.
-                                if (usb_recv_frame[4] != (byte)(firm_cur_num + 1) ||
-                                    usb_recv_frame[5] != (byte)((firm_cur_num + 1) >> 8))
+                                if (recv_frame[4] != (byte)(firm_cur_num + 1) ||
+                                    recv_frame[5] != (byte)((firm_cur_num + 1) >> 8))
                                 {
                                     return 0;
                                 }

@@ -57,7 +57,7 @@ namespace CANFD_NET_Pro
         #region 通信
         public static int target_port_broadcast = 6008;         //设备配置端口 (UDP)
         public static string local_ip_broadcast = "0.0.0.0";    //绑定网卡的地址
-        public const int USB_RECV_FRAME_MAX_LEN = 1024;
+        public const int RECV_FRAME_MAX_LEN = 1024;
         #endregion
 
         #region 搜索
@@ -75,7 +75,7 @@ namespace CANFD_NET_Pro
         public static string upg_ipaddress = "";
         public static string upg_file = "";
         public static uint package_size = 512;          //固件包数据长度
-        public static int hank_dtime = 2000;            //握手回复超时 ms
+        public static int handshake_dtime = 2000;       //握手回复超时 ms
         #endregion
     }
 }
