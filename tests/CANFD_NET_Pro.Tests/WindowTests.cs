@@ -9,7 +9,7 @@ using Xunit;
 namespace CANFD_NET_Pro.Tests
 {
     /// <summary>
-    /// Form1's own window jobs: language, folding, password eyes, input rules, adapter list and
+    /// Form1's own window handlers: language, folding, password eyes, input rules, adapter list and
     /// the dialogs it opens.
     /// </summary>
     public class WindowTests
