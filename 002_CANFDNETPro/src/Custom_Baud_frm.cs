@@ -136,29 +136,29 @@ namespace CANFD_NET_Pro
                 //计算仲裁位配置
                 string arbit_param = "";
                 byte[] arbit_sjw_bytes = Util.intToBytes(arbit_sjw_len); //再同步长度
-                byte[] data404 = Util.intToBytes(arbit_brp);
+                byte[] arbit_bytes = Util.intToBytes(arbit_brp);
                 // Packs the SJW length into bits 3 to 8 (in set_bit's numbering) of the second BRP
                 // byte, taking its bits through bit_get[0] to [5]. btn_confirm_Click clears those
                 // same bits to recover BRP and reads them back into SJW, so the two bit mappings
                 // must stay in step.
-                data404[1] = Util.set_bit(data404[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
-                data404[1] = Util.set_bit(data404[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
-                data404[1] = Util.set_bit(data404[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                data404[1] = Util.set_bit(data404[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                data404[1] = Util.set_bit(data404[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                data404[1] = Util.set_bit(data404[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
                 // Each field is padded to two hex digits because btn_confirm_Click cuts the string
                 // every two characters. The four fields are a BRP byte, then the second BRP byte
                 // with SJW merged in, then the TSEG1 and TSEG2 lengths. These are lengths, not the
                 // stored register values.
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                byte[] data404_1 = new byte[1];
-                data404_1[0] = data404[1];
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404_1, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(arbit_tseg1_len);
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(arbit_tseg2_len);
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
+                byte[] arbit_brp_high = new byte[1];
+                arbit_brp_high[0] = arbit_bytes[1];
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_brp_high, 1)).PadLeft(2, '0');
+                arbit_bytes = Util.intToBytes(arbit_tseg1_len);
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
+                arbit_bytes = Util.intToBytes(arbit_tseg2_len);
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
 
                 //数据波特率
                 double data_db = 60.0 * 1000 * 1000 / data_brp / (1 + data_tseg1_len + data_tseg2_len);
@@ -169,21 +169,21 @@ namespace CANFD_NET_Pro
                 //计算数据位配置
                 string data_param = "";
                 byte[] data_sjw_bytes = Util.intToBytes(data_sjw_len); //再同步长度
-                byte[] DB4 = Util.intToBytes(data_brp);
-                DB4[1] = Util.set_bit(DB4[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
-                DB4[1] = Util.set_bit(DB4[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
-                DB4[1] = Util.set_bit(DB4[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                DB4[1] = Util.set_bit(DB4[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                DB4[1] = Util.set_bit(DB4[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                DB4[1] = Util.set_bit(DB4[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                byte[] DB4_1 = new byte[1];
-                DB4_1[0] = DB4[1];
-                data_param = data_param + (Util.ByteToHexStr(DB4_1, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(data_tseg1_len);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(data_tseg2_len);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
+                byte[] data_bytes = Util.intToBytes(data_brp);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
+                byte[] data_brp_high = new byte[1];
+                data_brp_high[0] = data_bytes[1];
+                data_param = data_param + (Util.ByteToHexStr(data_brp_high, 1)).PadLeft(2, '0');
+                data_bytes = Util.intToBytes(data_tseg1_len);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
+                data_bytes = Util.intToBytes(data_tseg2_len);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
                 //拼配置
                 // Commas part the fields, so a decimal comma of the culture is written as a point.
                 string str = (arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
@@ -235,21 +235,21 @@ namespace CANFD_NET_Pro
                 //计算仲裁位配置
                 string arbit_param = "";
                 byte[] arbit_sjw_bytes = Util.intToBytes(arbit_sjw_len); //再同步长度
-                byte[] data404 = Util.intToBytes(arbit_brp);
-                data404[1] = Util.set_bit(data404[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
-                data404[1] = Util.set_bit(data404[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
-                data404[1] = Util.set_bit(data404[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                data404[1] = Util.set_bit(data404[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                data404[1] = Util.set_bit(data404[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                data404[1] = Util.set_bit(data404[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                byte[] data404_1 = new byte[1];
-                data404_1[0] = data404[1];
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404_1, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(arbit_tseg1_len);
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
-                data404 = Util.intToBytes(arbit_tseg2_len);
-                arbit_param = arbit_param + (Util.ByteToHexStr(data404, 1)).PadLeft(2, '0');
+                byte[] arbit_bytes = Util.intToBytes(arbit_brp);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 8, (arbit_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 7, (arbit_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 6, (arbit_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 5, (arbit_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 4, (arbit_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                arbit_bytes[1] = Util.set_bit(arbit_bytes[1], 3, (arbit_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
+                byte[] arbit_brp_high = new byte[1];
+                arbit_brp_high[0] = arbit_bytes[1];
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_brp_high, 1)).PadLeft(2, '0');
+                arbit_bytes = Util.intToBytes(arbit_tseg1_len);
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
+                arbit_bytes = Util.intToBytes(arbit_tseg2_len);
+                arbit_param = arbit_param + (Util.ByteToHexStr(arbit_bytes, 1)).PadLeft(2, '0');
 
                 //数据波特率
                 double data_db = 60.0 * 1000 * 1000 / data_brp / (1 + data_tseg1_len + data_tseg2_len);
@@ -260,21 +260,21 @@ namespace CANFD_NET_Pro
                 //计算数据位配置
                 string data_param = "";
                 byte[] data_sjw_bytes = Util.intToBytes(data_sjw_len); //再同步长度
-                byte[] DB4 = Util.intToBytes(data_brp);
-                DB4[1] = Util.set_bit(DB4[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
-                DB4[1] = Util.set_bit(DB4[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
-                DB4[1] = Util.set_bit(DB4[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                DB4[1] = Util.set_bit(DB4[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                DB4[1] = Util.set_bit(DB4[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                DB4[1] = Util.set_bit(DB4[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                byte[] DB4_1 = new byte[1];
-                DB4_1[0] = DB4[1];
-                data_param = data_param + (Util.ByteToHexStr(DB4_1, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(data_tseg1_len);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
-                DB4 = Util.intToBytes(data_tseg2_len);
-                data_param = data_param + (Util.ByteToHexStr(DB4, 1)).PadLeft(2, '0');
+                byte[] data_bytes = Util.intToBytes(data_brp);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 8, (data_sjw_bytes[0] & UtilParam.bit_get[0]) == UtilParam.bit_get[0]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 7, (data_sjw_bytes[0] & UtilParam.bit_get[1]) == UtilParam.bit_get[1]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 6, (data_sjw_bytes[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 5, (data_sjw_bytes[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 4, (data_sjw_bytes[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                data_bytes[1] = Util.set_bit(data_bytes[1], 3, (data_sjw_bytes[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
+                byte[] data_brp_high = new byte[1];
+                data_brp_high[0] = data_bytes[1];
+                data_param = data_param + (Util.ByteToHexStr(data_brp_high, 1)).PadLeft(2, '0');
+                data_bytes = Util.intToBytes(data_tseg1_len);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
+                data_bytes = Util.intToBytes(data_tseg2_len);
+                data_param = data_param + (Util.ByteToHexStr(data_bytes, 1)).PadLeft(2, '0');
                 //拼配置
                 // Commas part the fields, so a decimal comma of the culture is written as a point.
                 string str = (arbit_db + "kbps" + "(" + arbit_percent + "%)").Replace(',', '.') + ",";
@@ -382,21 +382,19 @@ namespace CANFD_NET_Pro
                         // as 0, so "00" and "01" both store 0.
                         byte[] a1 = Util.StrToHexByte(arbit_param[2]);
                         byte[] b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k1 = BitConverter.ToUInt16(b1, 0);
-                        k1 = (k1 > 0) ? k1 - 1 : k1;
-                        byte[] c1 = Util.intToBytes(k1);
-                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG1 = c1[0];
+                        int arbit_tseg1 = BitConverter.ToUInt16(b1, 0);
+                        arbit_tseg1 = (arbit_tseg1 > 0) ? arbit_tseg1 - 1 : arbit_tseg1;
+                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG1 = Util.intToBytes(arbit_tseg1)[0];
                         a1 = Util.StrToHexByte(arbit_param[3]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k2 = BitConverter.ToUInt16(b1, 0);
-                        k2 = (k2 > 0) ? k2 - 1 : k2;
-                        byte[] c2 = Util.intToBytes(k2);
-                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG2 = c2[0];
+                        int arbit_tseg2 = BitConverter.ToUInt16(b1, 0);
+                        arbit_tseg2 = (arbit_tseg2 > 0) ? arbit_tseg2 - 1 : arbit_tseg2;
+                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_TSEG2 = Util.intToBytes(arbit_tseg2)[0];
 
                         // The two BRP bytes are rebuilt with bits 3 to 8 of the second cleared,
                         // which removes the SJW packed there. BitConverter reads them in machine
                         // order, which is little-endian on .NET Framework for Windows, so field 0
-                        // is the low byte. ks1 is stored as read.
+                        // is the low byte. BRP is stored as read.
                         byte[] br0 = new byte[2]; br0[0] = Util.StrToHexByte(arbit_param[0])[0]; br0[1] = Util.StrToHexByte(arbit_param[1])[0];
                         br0[1] = Util.set_bit(br0[1], 3, false);
                         br0[1] = Util.set_bit(br0[1], 4, false);
@@ -404,24 +402,22 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 6, false);
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
-                        UInt32 ks1 = BitConverter.ToUInt16(br0, 0);
-                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP = (ushort)ks1;
+                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_BRP = BitConverter.ToUInt16(br0, 0);
                         a1 = Util.StrToHexByte(arbit_param[1]);
-                        byte l1 = 0x00;
+                        byte sjw_bits = 0x00;
                         // SJW comes from field 1 through bit_get[7] down to [2], placed at set_bit
                         // positions 1 to 6, then stored minus one, with zero staying zero. This
                         // must read the same bits that getCustBaud packs.
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                        b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k3 = BitConverter.ToUInt16(b1, 0);
-                        k3 = (k3 > 0) ? k3 - 1 : k3;
-                        byte[] c3 = Util.intToBytes(k3);
-                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_SJW = c3[0];
+                        sjw_bits = Util.set_bit(sjw_bits, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        sjw_bits = Util.set_bit(sjw_bits, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        sjw_bits = Util.set_bit(sjw_bits, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        sjw_bits = Util.set_bit(sjw_bits, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        sjw_bits = Util.set_bit(sjw_bits, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        sjw_bits = Util.set_bit(sjw_bits, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                        b1 = new byte[4]; b1[0] = sjw_bits; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
+                        int arbit_sjw = BitConverter.ToUInt16(b1, 0);
+                        arbit_sjw = (arbit_sjw > 0) ? arbit_sjw - 1 : arbit_sjw;
+                        Form1.bOARD_CFG_Union.para.can0.baud.arbit_SJW = Util.intToBytes(arbit_sjw)[0];
 
                         // The data segment fields follow the same layout and rules as the
                         // arbitration ones.
@@ -429,16 +425,14 @@ namespace CANFD_NET_Pro
 
                         a1 = Util.StrToHexByte(data_param[2]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k4 = BitConverter.ToUInt16(b1, 0);
-                        k4 = (k4 > 0) ? k4 - 1 : k4;
-                        byte[] c4 = Util.intToBytes(k4);
-                        Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG1 = c4[0];
+                        int data_tseg1 = BitConverter.ToUInt16(b1, 0);
+                        data_tseg1 = (data_tseg1 > 0) ? data_tseg1 - 1 : data_tseg1;
+                        Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG1 = Util.intToBytes(data_tseg1)[0];
                         a1 = Util.StrToHexByte(data_param[3]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k5 = BitConverter.ToUInt16(b1, 0);
-                        k5 = (k5 > 0) ? k5 - 1 : k5;
-                        byte[] c5 = Util.intToBytes(k5);
-                        Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG2 = c5[0];
+                        int data_tseg2 = BitConverter.ToUInt16(b1, 0);
+                        data_tseg2 = (data_tseg2 > 0) ? data_tseg2 - 1 : data_tseg2;
+                        Form1.bOARD_CFG_Union.para.can0.baud.data_TSEG2 = Util.intToBytes(data_tseg2)[0];
                         br0 = new byte[2]; br0[0] = Util.StrToHexByte(data_param[0])[0]; br0[1] = Util.StrToHexByte(data_param[1])[0];
                         br0[1] = Util.set_bit(br0[1], 3, false);
                         br0[1] = Util.set_bit(br0[1], 4, false);
@@ -446,22 +440,20 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 6, false);
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
-                        UInt32 ks2 = BitConverter.ToUInt16(br0, 0);
-                        Form1.bOARD_CFG_Union.para.can0.baud.data_BRP = (ushort)ks2;
+                        Form1.bOARD_CFG_Union.para.can0.baud.data_BRP = BitConverter.ToUInt16(br0, 0);
 
                         a1 = Util.StrToHexByte(data_param[1]);
-                        l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                        b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k6 = BitConverter.ToUInt16(b1, 0);
-                        k6 = (k6 > 0) ? k6 - 1 : k6;
-                        byte[] c6 = Util.intToBytes(k6);
-                        Form1.bOARD_CFG_Union.para.can0.baud.data_SJW = c6[0];
+                        sjw_bits = 0x00;
+                        sjw_bits = Util.set_bit(sjw_bits, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        sjw_bits = Util.set_bit(sjw_bits, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        sjw_bits = Util.set_bit(sjw_bits, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        sjw_bits = Util.set_bit(sjw_bits, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        sjw_bits = Util.set_bit(sjw_bits, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        sjw_bits = Util.set_bit(sjw_bits, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                        b1 = new byte[4]; b1[0] = sjw_bits; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
+                        int data_sjw = BitConverter.ToUInt16(b1, 0);
+                        data_sjw = (data_sjw > 0) ? data_sjw - 1 : data_sjw;
+                        Form1.bOARD_CFG_Union.para.can0.baud.data_SJW = Util.intToBytes(data_sjw)[0];
                     }
                 }
             }
@@ -495,16 +487,14 @@ namespace CANFD_NET_Pro
 
                         byte[] a1 = Util.StrToHexByte(arbit_param[2]);
                         byte[] b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k1 = BitConverter.ToUInt16(b1, 0);
-                        k1 = (k1 > 0) ? k1 - 1 : k1;
-                        byte[] c1 = Util.intToBytes(k1);
-                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG1 = c1[0];
+                        int arbit_tseg1 = BitConverter.ToUInt16(b1, 0);
+                        arbit_tseg1 = (arbit_tseg1 > 0) ? arbit_tseg1 - 1 : arbit_tseg1;
+                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG1 = Util.intToBytes(arbit_tseg1)[0];
                         a1 = Util.StrToHexByte(arbit_param[3]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k2 = BitConverter.ToUInt16(b1, 0);
-                        k2 = (k2 > 0) ? k2 - 1 : k2;
-                        byte[] c2 = Util.intToBytes(k2);
-                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG2 = c2[0];
+                        int arbit_tseg2 = BitConverter.ToUInt16(b1, 0);
+                        arbit_tseg2 = (arbit_tseg2 > 0) ? arbit_tseg2 - 1 : arbit_tseg2;
+                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_TSEG2 = Util.intToBytes(arbit_tseg2)[0];
 
                         byte[] br0 = new byte[2]; br0[0] = Util.StrToHexByte(arbit_param[0])[0]; br0[1] = Util.StrToHexByte(arbit_param[1])[0];
                         br0[1] = Util.set_bit(br0[1], 3, false);
@@ -513,36 +503,32 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 6, false);
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
-                        UInt32 ks1 = BitConverter.ToUInt16(br0, 0);
-                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_BRP = (ushort)ks1;
+                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_BRP = BitConverter.ToUInt16(br0, 0);
                         a1 = Util.StrToHexByte(arbit_param[1]);
-                        byte l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                        b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k3 = BitConverter.ToUInt16(b1, 0);
-                        k3 = (k3 > 0) ? k3 - 1 : k3;
-                        byte[] c3 = Util.intToBytes(k3);
-                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_SJW = c3[0];
+                        byte sjw_bits = 0x00;
+                        sjw_bits = Util.set_bit(sjw_bits, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        sjw_bits = Util.set_bit(sjw_bits, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        sjw_bits = Util.set_bit(sjw_bits, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        sjw_bits = Util.set_bit(sjw_bits, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        sjw_bits = Util.set_bit(sjw_bits, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        sjw_bits = Util.set_bit(sjw_bits, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                        b1 = new byte[4]; b1[0] = sjw_bits; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
+                        int arbit_sjw = BitConverter.ToUInt16(b1, 0);
+                        arbit_sjw = (arbit_sjw > 0) ? arbit_sjw - 1 : arbit_sjw;
+                        Form1.bOARD_CFG_Union.para.can1.baud.arbit_SJW = Util.intToBytes(arbit_sjw)[0];
 
                         string[] data_param = Util.SplitByLen(param[4], 2);
 
                         a1 = Util.StrToHexByte(data_param[2]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k4 = BitConverter.ToUInt16(b1, 0);
-                        k4 = (k4 > 0) ? k4 - 1 : k4;
-                        byte[] c4 = Util.intToBytes(k4);
-                        Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG1 = c4[0];
+                        int data_tseg1 = BitConverter.ToUInt16(b1, 0);
+                        data_tseg1 = (data_tseg1 > 0) ? data_tseg1 - 1 : data_tseg1;
+                        Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG1 = Util.intToBytes(data_tseg1)[0];
                         a1 = Util.StrToHexByte(data_param[3]);
                         b1 = new byte[4]; b1[0] = a1[0]; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k5 = BitConverter.ToUInt16(b1, 0);
-                        k5 = (k5 > 0) ? k5 - 1 : k5;
-                        byte[] c5 = Util.intToBytes(k5);
-                        Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG2 = c5[0];
+                        int data_tseg2 = BitConverter.ToUInt16(b1, 0);
+                        data_tseg2 = (data_tseg2 > 0) ? data_tseg2 - 1 : data_tseg2;
+                        Form1.bOARD_CFG_Union.para.can1.baud.data_TSEG2 = Util.intToBytes(data_tseg2)[0];
                         br0 = new byte[2]; br0[0] = Util.StrToHexByte(data_param[0])[0]; br0[1] = Util.StrToHexByte(data_param[1])[0];
                         br0[1] = Util.set_bit(br0[1], 3, false);
                         br0[1] = Util.set_bit(br0[1], 4, false);
@@ -550,22 +536,20 @@ namespace CANFD_NET_Pro
                         br0[1] = Util.set_bit(br0[1], 6, false);
                         br0[1] = Util.set_bit(br0[1], 7, false);
                         br0[1] = Util.set_bit(br0[1], 8, false);
-                        UInt32 ks2 = BitConverter.ToUInt16(br0, 0);
-                        Form1.bOARD_CFG_Union.para.can1.baud.data_BRP = (ushort)ks2;
+                        Form1.bOARD_CFG_Union.para.can1.baud.data_BRP = BitConverter.ToUInt16(br0, 0);
 
                         a1 = Util.StrToHexByte(data_param[1]);
-                        l1 = 0x00;
-                        l1 = Util.set_bit(l1, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
-                        l1 = Util.set_bit(l1, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
-                        l1 = Util.set_bit(l1, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
-                        l1 = Util.set_bit(l1, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
-                        l1 = Util.set_bit(l1, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
-                        l1 = Util.set_bit(l1, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
-                        b1 = new byte[4]; b1[0] = l1; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
-                        int k6 = BitConverter.ToUInt16(b1, 0);
-                        k6 = (k6 > 0) ? k6 - 1 : k6;
-                        byte[] c6 = Util.intToBytes(k6);
-                        Form1.bOARD_CFG_Union.para.can1.baud.data_SJW = c6[0];
+                        sjw_bits = 0x00;
+                        sjw_bits = Util.set_bit(sjw_bits, 1, (a1[0] & UtilParam.bit_get[7]) == UtilParam.bit_get[7]);
+                        sjw_bits = Util.set_bit(sjw_bits, 2, (a1[0] & UtilParam.bit_get[6]) == UtilParam.bit_get[6]);
+                        sjw_bits = Util.set_bit(sjw_bits, 3, (a1[0] & UtilParam.bit_get[5]) == UtilParam.bit_get[5]);
+                        sjw_bits = Util.set_bit(sjw_bits, 4, (a1[0] & UtilParam.bit_get[4]) == UtilParam.bit_get[4]);
+                        sjw_bits = Util.set_bit(sjw_bits, 5, (a1[0] & UtilParam.bit_get[3]) == UtilParam.bit_get[3]);
+                        sjw_bits = Util.set_bit(sjw_bits, 6, (a1[0] & UtilParam.bit_get[2]) == UtilParam.bit_get[2]);
+                        b1 = new byte[4]; b1[0] = sjw_bits; b1[1] = 0x00; b1[2] = 0x00; b1[3] = 0x00;
+                        int data_sjw = BitConverter.ToUInt16(b1, 0);
+                        data_sjw = (data_sjw > 0) ? data_sjw - 1 : data_sjw;
+                        Form1.bOARD_CFG_Union.para.can1.baud.data_SJW = Util.intToBytes(data_sjw)[0];
                     }
                 }
             }
