@@ -14,9 +14,6 @@ namespace CANFD_NET_Pro
     {
         private Point downPoint;
 
-
-
-
         /// <summary>
         /// One buffer is reused for every outgoing frame, so bytes a step does not write keep their
         /// earlier values.
